@@ -27,14 +27,14 @@ namespace ZenmeTix.Termina.DataAdapter
                 FbConnectionStringBuilder csBuilder = new FbConnectionStringBuilder();
                 csBuilder.DataSource = Globals.strDbServer;
                 csBuilder.Database = Globals.strDbFile;
-                csBuilder.Charset = FbCharset.Win1252.ToString();
+                csBuilder.Charset = "WIN1252";
                 csBuilder.UserID = "SYSDBA";
                 csBuilder.Password = "masterkey";
                 csBuilder.Port = 3050;
                 // Embedded mode loads fbclient.dll from the current directory, so that directory
                 // must hold the library when this runs.
                 csBuilder.ServerType = FbServerType.Embedded;
-                csBuilder.ClientLibrary = Environment.CurrentDirectory + "\\fbclient.dll";
+                csBuilder.ClientLibrary = System.IO.Path.Combine(Environment.CurrentDirectory, "fbclient.dll");
                 return csBuilder.ToString();
             }
         }

@@ -199,7 +199,7 @@ namespace ZenmeTix.Termina.DataAdapter
             {
 
                     cn.Open();
-                    int _users = cmd.ActiveUsers.Count;
+                    int _users = cmd.GetActiveUsers().Count;
                     return _users;
             }
             catch (FbException f)

@@ -32,7 +32,7 @@ namespace ZenmeTix.Termina.DataAdapter
         /// </summary>
         public int LoadDBVersion()
         {
-            FbConnection connection = new FbConnection(ZenmeTix.Termina.BusinessEntities.Common.ConnectionString);
+            FbConnection connection = new FbConnection(ZenmeTix.Termina.DataAdapter.Common.ConnectionString);
             string strSQL;
 
             using (DataSet ds = new DataSet())
@@ -64,7 +64,7 @@ namespace ZenmeTix.Termina.DataAdapter
                     }
                     catch (FbException ex)
                     {
-                        ZenmeTix.Termina.BusinessEntities.Common.HandleDatabaseError(ex, ex.Message, ex.StackTrace);
+                        ZenmeTix.Termina.DataAdapter.Common.HandleDatabaseError(ex, ex.Message, ex.StackTrace);
                     }
                     finally
                     {
@@ -83,7 +83,7 @@ namespace ZenmeTix.Termina.DataAdapter
         /// </summary>
         public bool IsFreeReg()
         {
-            FbConnection connection = new FbConnection(ZenmeTix.Termina.BusinessEntities.Common.ConnectionString);
+            FbConnection connection = new FbConnection(ZenmeTix.Termina.DataAdapter.Common.ConnectionString);
             string strSQL;
             bool IsFreeReg = false;
 
@@ -129,7 +129,7 @@ namespace ZenmeTix.Termina.DataAdapter
                     }
                     catch (FbException ex)
                     {
-                        ZenmeTix.Termina.BusinessEntities.Common.HandleDatabaseError(ex, ex.Message, ex.StackTrace);
+                        ZenmeTix.Termina.DataAdapter.Common.HandleDatabaseError(ex, ex.Message, ex.StackTrace);
                     }
                     finally
                     {
@@ -147,7 +147,7 @@ namespace ZenmeTix.Termina.DataAdapter
         /// </summary>
         public void UpdateFreeReg()
         {
-            FbConnection connection = new FbConnection(ZenmeTix.Termina.BusinessEntities.Common.ConnectionString);
+            FbConnection connection = new FbConnection(ZenmeTix.Termina.DataAdapter.Common.ConnectionString);
             connection.Open();
             string strSQL;
             FbTransaction transaction = connection.BeginTransaction();
@@ -172,7 +172,7 @@ namespace ZenmeTix.Termina.DataAdapter
             {
                 // On failure the transaction is neither committed nor rolled back. Closing the
                 // connection in finally ends it.
-                ZenmeTix.Termina.BusinessEntities.Common.HandleDatabaseError(ex, ex.Message, ex.StackTrace);
+                ZenmeTix.Termina.DataAdapter.Common.HandleDatabaseError(ex, ex.Message, ex.StackTrace);
             }
             finally
             {
@@ -188,7 +188,7 @@ namespace ZenmeTix.Termina.DataAdapter
         /// </summary>
         public bool UpdateDBVersion(int version)
         {
-            FbConnection connection = new FbConnection(ZenmeTix.Termina.BusinessEntities.Common.ConnectionString);
+            FbConnection connection = new FbConnection(ZenmeTix.Termina.DataAdapter.Common.ConnectionString);
             connection.Open();
             string strSQL;
             FbTransaction transaction = connection.BeginTransaction();
@@ -209,7 +209,7 @@ namespace ZenmeTix.Termina.DataAdapter
             }
             catch (FbException ex)
             {
-                ZenmeTix.Termina.BusinessEntities.Common.HandleDatabaseError(ex, ex.Message, ex.StackTrace);
+                ZenmeTix.Termina.DataAdapter.Common.HandleDatabaseError(ex, ex.Message, ex.StackTrace);
             }
             finally
             {
@@ -232,7 +232,7 @@ namespace ZenmeTix.Termina.DataAdapter
         /// </summary>
         public SystemSettingsBE LoadGlobalSettings()
         {
-            FbConnection connection = new FbConnection(ZenmeTix.Termina.BusinessEntities.Common.ConnectionString);
+            FbConnection connection = new FbConnection(ZenmeTix.Termina.DataAdapter.Common.ConnectionString);
             string strSQL;
 
             using (DataSet ds = new DataSet())
@@ -257,7 +257,7 @@ namespace ZenmeTix.Termina.DataAdapter
                     }
                     catch (FbException ex)
                     {
-                        ZenmeTix.Termina.BusinessEntities.Common.HandleDatabaseError(ex, ex.Message, ex.StackTrace);
+                        ZenmeTix.Termina.DataAdapter.Common.HandleDatabaseError(ex, ex.Message, ex.StackTrace);
                     }
                     finally
                     {
@@ -276,7 +276,7 @@ namespace ZenmeTix.Termina.DataAdapter
         /// </summary>
         public bool UpdateGlobalSettings(SystemSettingsBE systemSettingsBE)
         {
-            FbConnection connection = new FbConnection(ZenmeTix.Termina.BusinessEntities.Common.ConnectionString);
+            FbConnection connection = new FbConnection(ZenmeTix.Termina.DataAdapter.Common.ConnectionString);
             connection.Open();
             string strSQL;
             FbTransaction transaction = connection.BeginTransaction();
@@ -297,7 +297,7 @@ namespace ZenmeTix.Termina.DataAdapter
             }
             catch (FbException ex)
             {
-                ZenmeTix.Termina.BusinessEntities.Common.HandleDatabaseError(ex, ex.Message, ex.StackTrace);
+                ZenmeTix.Termina.DataAdapter.Common.HandleDatabaseError(ex, ex.Message, ex.StackTrace);
             }
             finally
             {
