@@ -6,7 +6,7 @@ dotnet build Termina.slnx -nologo -v q
 runner=$(ls "${NUGET_PACKAGES:-$HOME/.nuget/packages}"/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe)
 cd tests/bin/Debug/net48
 set +e
-mono "$runner" ZenmeTix.Termina.Tests.dll -noappdomain | tee /tmp/termina-tests.log
+timeout -s KILL 900 mono "$runner" ZenmeTix.Termina.Tests.dll -noappdomain | tee /tmp/termina-tests.log
 rc=${PIPESTATUS[0]}
 set -e
 grep -o 'Total: [0-9]*, Errors: [0-9]*, Failed: [0-9]*' /tmp/termina-tests.log | awk -F'[:,] *' '{print "tests: " $2-$4-$6 " passed, " $4+$6 " failed"}'

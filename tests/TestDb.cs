@@ -17,6 +17,12 @@ namespace ZenmeTix.Termina.Tests
     /// </summary>
     public class TestDb : IDisposable
     {
+        /// <summary>
+        /// The client's pool closes connections with Parallel.ForEach while its cleanup timer
+        /// waits on the same pool; Mono's few pool threads would leave both waiting.
+        /// </summary>
+        static TestDb() { System.Threading.ThreadPool.SetMinThreads(32, 32); }
+
         public TestDb() { Create(); }
 
         /// <summary>
