@@ -9,5 +9,5 @@ set +e
 timeout -s KILL 900 mono "$runner" ZenmeTix.Termina.Tests.dll -noappdomain | tee /tmp/termina-tests.log
 rc=${PIPESTATUS[0]}
 set -e
-grep -o 'Total: [0-9]*, Errors: [0-9]*, Failed: [0-9]*' /tmp/termina-tests.log | awk -F'[:,] *' '{print "tests: " $2-$4-$6 " passed, " $4+$6 " failed"}'
+grep -ao 'Total: [0-9]*, Errors: [0-9]*, Failed: [0-9]*' /tmp/termina-tests.log | awk -F'[:,] *' '{print "tests: " $2-$4-$6 " passed, " $4+$6 " failed"}'
 exit $rc

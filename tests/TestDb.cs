@@ -15,21 +15,9 @@ namespace ZenmeTix.Termina.Tests
     /// Makes a fresh database from the schema script that ships with 003 and points Globals at
     /// it; fbclient.dll is linked into the current directory, where Common.ConnectionString looks.
     /// </summary>
-    public class TestDb : IDisposable
+    public class TestDb
     {
-        /// <summary>
-        /// The client's pool closes connections with Parallel.ForEach while its cleanup timer
-        /// waits on the same pool; Mono's few pool threads would leave both waiting.
-        /// </summary>
-        static TestDb() { System.Threading.ThreadPool.SetMinThreads(32, 32); }
-
         public TestDb() { Create(); }
-
-        /// <summary>
-        /// Pooled attachments of embedded Firebird keep the runner from ending, so each test
-        /// lets go of them.
-        /// </summary>
-        public void Dispose() { FbConnection.ClearPool(new FbConnection(DataAdapter.Common.ConnectionString)); }
 
         public static void Create()
         {

@@ -7,6 +7,7 @@ namespace ZenmeTix.Termina.Presentation
 
     using ZenmeTix.Termina.BusinessEntities;
     using ZenmeTix.Termina.DataAdapter;
+    using ZenmeTix.Termina.BusinessLogic;
 
     using DevExpress.XtraBars;
     using DevExpress.XtraScheduler;
@@ -1018,7 +1019,7 @@ namespace ZenmeTix.Termina.Presentation
         /// </summary>
         public void SetStatuses()
         {
-            _schedulerForm.dtStates = _selectListDA.LoadSelectListByID(Common.AuswahllistenId.Terminstatus.ToString());
+            _schedulerForm.dtStates = _selectListDA.LoadSelectListByID(ZenmeTix.Termina.Common.AuswahllistenId.ScheduleState.ToString());
             this._schedulerForm.schedulerStorage1.Appointments.Statuses.Clear();
             this._schedulerForm.schedulerStorage1.Appointments.Statuses.BeginUpdate();
 
@@ -1057,7 +1058,7 @@ namespace ZenmeTix.Termina.Presentation
         /// </summary>
         public void SetTypes()
         {
-            _schedulerForm.dtTypes = _selectListDA.LoadSelectListByID(Common.AuswahllistenId.Terminarten.ToString());
+            _schedulerForm.dtTypes = _selectListDA.LoadSelectListByID(ZenmeTix.Termina.Common.AuswahllistenId.ScheduleType.ToString());
             this._schedulerForm.schedulerStorage1.Appointments.Labels.Clear();
 
                         
@@ -1082,7 +1083,7 @@ namespace ZenmeTix.Termina.Presentation
         /// </summary>
         public void SetBeschriftung()
         {
-            _schedulerForm.dtLabels = _selectListDA.LoadSelectListByID(Common.AuswahllistenId.Beschriftungen.ToString());
+            _schedulerForm.dtLabels = _selectListDA.LoadSelectListByID(ZenmeTix.Termina.Common.AuswahllistenId.ScheduleLabel.ToString());
         }
 
         /// <summary>
@@ -1090,7 +1091,7 @@ namespace ZenmeTix.Termina.Presentation
         /// </summary>
         public void SetTeam()
         {
-            _schedulerForm.dtGroups = _selectListDA.LoadSelectListByID(Common.AuswahllistenId.Mitarbeiter.ToString());
+            _schedulerForm.dtGroups = _selectListDA.LoadSelectListByID(ZenmeTix.Termina.Common.AuswahllistenId.ScheduleGroup.ToString());
             _schedulerForm.groupsBindingSource.DataSource = _schedulerForm.dtGroups;
 
         }

@@ -63,7 +63,7 @@ namespace ZenmeTix.Termina.Presentation
         private void btnPlanungsTypen_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             // The list is picked by the enum member's name as a string.
-            using (Settings f = new Settings(_systemSettingsBE, AuswahllistenId.Terminarten.ToString(), fMainform, 0))
+            using (Settings f = new Settings(_systemSettingsBE, AuswahllistenId.ScheduleType.ToString(), fMainform, 0))
             {
                 f.ShowDialog();
             }
@@ -75,7 +75,7 @@ namespace ZenmeTix.Termina.Presentation
 
         private void btnPlanungsstatus_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            using (Settings f = new Settings(_systemSettingsBE, AuswahllistenId.Terminstatus.ToString(), fMainform, 0))
+            using (Settings f = new Settings(_systemSettingsBE, AuswahllistenId.ScheduleState.ToString(), fMainform, 0))
             {
                 f.ShowDialog();
             }
@@ -84,7 +84,7 @@ namespace ZenmeTix.Termina.Presentation
 
         private void btnPlanungsbeschriftungen_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            using (Settings f = new Settings(_systemSettingsBE, AuswahllistenId.Beschriftungen.ToString(), fMainform, 0))
+            using (Settings f = new Settings(_systemSettingsBE, AuswahllistenId.ScheduleLabel.ToString(), fMainform, 0))
             {
                 f.ShowDialog();
             }
@@ -93,7 +93,7 @@ namespace ZenmeTix.Termina.Presentation
 
         private void btnGroups_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            using (Settings f = new Settings(_systemSettingsBE, AuswahllistenId.Gruppen.ToString(), fMainform, 0))
+            using (Settings f = new Settings(_systemSettingsBE, AuswahllistenId.ScheduleGroup.ToString(), fMainform, 0))
             {
                 f.ShowDialog();
             }

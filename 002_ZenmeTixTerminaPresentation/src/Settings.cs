@@ -38,11 +38,11 @@ namespace ZenmeTix.Termina.Presentation
             if (strSelectListTyp.Length <= 0 && intOtherType <= 0)
                 return;
 
-            if (string.Compare(strSelectListTyp, AuswahllistenId.TerminTyp.ToString(), false) == 0)
+            if (string.Compare(strSelectListTyp, AuswahllistenId.ScheduleType.ToString(), false) == 0)
             {
                 nbTerminTypen_LinkClicked(null, null);
             }
-            else if (string.Compare(strSelectListTyp, AuswahllistenId.TerminStatus.ToString(), false) == 0)
+            else if (string.Compare(strSelectListTyp, AuswahllistenId.ScheduleState.ToString(), false) == 0)
             {
                 nbTerminStatus_LinkClicked(null, null);
             }
@@ -80,14 +80,14 @@ namespace ZenmeTix.Termina.Presentation
             grdSelectList.Columns["VALUE1"].Caption = "Color" ;
             grdSelectList.Columns["TEXT"].VisibleIndex = 0;
 
-            if (string.Compare(m_SelectListTyp, AuswahllistenId.TerminStatus.ToString(), false) == 0)
+            if (string.Compare(m_SelectListTyp, AuswahllistenId.ScheduleState.ToString(), false) == 0)
             {
                 grdSelectList.Columns["VALUE1"].Visible = true;
                 grdSelectList.Columns["VALUE2"].Visible = true;
                 grdSelectList.Columns["VALUE1"].VisibleIndex = 1;
                 grdSelectList.Columns["VALUE2"].VisibleIndex = 2;
             }
-            else if (string.Compare(m_SelectListTyp, AuswahllistenId.TerminTyp.ToString(), false) == 0)
+            else if (string.Compare(m_SelectListTyp, AuswahllistenId.ScheduleType.ToString(), false) == 0)
             {
                 grdSelectList.Columns["VALUE1"].Visible = true;
                 grdSelectList.Columns["VALUE1"].VisibleIndex = 1;
@@ -126,7 +126,7 @@ namespace ZenmeTix.Termina.Presentation
         }
         private void nbTerminTypen_LinkClicked(object sender, DevExpress.XtraNavBar.NavBarLinkEventArgs e)
         {
-            m_SelectListTyp = AuswahllistenId.TerminTyp.ToString();
+            m_SelectListTyp = AuswahllistenId.ScheduleType.ToString();
 
             LoadSelectListData();
             tbcMain.SelectedTabPage = tbpSelectLists;
@@ -139,7 +139,7 @@ namespace ZenmeTix.Termina.Presentation
 
         private void nbTerminStatus_LinkClicked(object sender, DevExpress.XtraNavBar.NavBarLinkEventArgs e)
         {
-            m_SelectListTyp = AuswahllistenId.TerminStatus.ToString();
+            m_SelectListTyp = AuswahllistenId.ScheduleState.ToString();
 
             LoadSelectListData();
             tbcMain.SelectedTabPage = tbpSelectLists;
@@ -177,8 +177,8 @@ namespace ZenmeTix.Termina.Presentation
                 InitSelectListForm();
 
                 fEditSelectList.txtText.Text = _SelectListBE.TEXT;
-                if (string.Compare(m_SelectListTyp, AuswahllistenId.TerminStatus.ToString(), false) == 0 ||
-                    string.Compare(m_SelectListTyp, AuswahllistenId.TerminTyp.ToString(), false) == 0)
+                if (string.Compare(m_SelectListTyp, AuswahllistenId.ScheduleState.ToString(), false) == 0 ||
+                    string.Compare(m_SelectListTyp, AuswahllistenId.ScheduleType.ToString(), false) == 0)
                 {
                     // An empty or non-numeric VALUE1 leaves the colour at the 0 set by
                     // InitSelectListForm.
@@ -193,7 +193,7 @@ namespace ZenmeTix.Termina.Presentation
                     }
                 }
 
-                if (string.Compare(m_SelectListTyp, AuswahllistenId.TerminStatus.ToString(), false) == 0)
+                if (string.Compare(m_SelectListTyp, AuswahllistenId.ScheduleState.ToString(), false) == 0)
                 {
                     // VALUE2 holds "Tentative" or "", as written by SaveSelectListValues.
                     fEditSelectList.chkSchraffiert.EditValue = _SelectListBE.VALUE2;
@@ -217,14 +217,14 @@ namespace ZenmeTix.Termina.Presentation
             fEditSelectList.lblFarbe.Visible = false;
             fEditSelectList.cmbFarbe.Visible = false;
 
-            if (string.Compare(m_SelectListTyp, AuswahllistenId.TerminStatus.ToString(), false) == 0 ||
-                string.Compare(m_SelectListTyp, AuswahllistenId.TerminTyp.ToString(), false) == 0)
+            if (string.Compare(m_SelectListTyp, AuswahllistenId.ScheduleState.ToString(), false) == 0 ||
+                string.Compare(m_SelectListTyp, AuswahllistenId.ScheduleType.ToString(), false) == 0)
             {
                 fEditSelectList.lblFarbe.Visible = true;
                 fEditSelectList.cmbFarbe.Visible = true;
             }
 
-            if (string.Compare(m_SelectListTyp, AuswahllistenId.TerminStatus.ToString(), false) == 0)
+            if (string.Compare(m_SelectListTyp, AuswahllistenId.ScheduleState.ToString(), false) == 0)
             {
                 fEditSelectList.chkSchraffiert.Visible = true;
             }
@@ -239,15 +239,15 @@ namespace ZenmeTix.Termina.Presentation
             // AREAID ties the entry to the list shown, so the reload below finds it.
             _SelectListBE.AREAID = m_SelectListTyp;
             _SelectListBE.TEXT = fEditSelectList.txtText.Text;
-            if (string.Compare(m_SelectListTyp, AuswahllistenId.TerminStatus.ToString(), false) == 0 ||
-                string.Compare(m_SelectListTyp, AuswahllistenId.TerminTyp.ToString(), false) == 0)
+            if (string.Compare(m_SelectListTyp, AuswahllistenId.ScheduleState.ToString(), false) == 0 ||
+                string.Compare(m_SelectListTyp, AuswahllistenId.ScheduleType.ToString(), false) == 0)
             {
                 // The colour is stored as integer text. The edit dialog and the cell drawing parse
                 // it back.
                 _SelectListBE.VALUE1 = fEditSelectList.cmbFarbe.EditValue.ToString();
             }
 
-            if (string.Compare(m_SelectListTyp, AuswahllistenId.TerminStatus.ToString(), false) == 0)
+            if (string.Compare(m_SelectListTyp, AuswahllistenId.ScheduleState.ToString(), false) == 0)
             {
                 _SelectListBE.VALUE2 = fEditSelectList.chkSchraffiert.Checked ? "Tentative" : "";
             }
@@ -298,8 +298,8 @@ namespace ZenmeTix.Termina.Presentation
             // This matches the designer column's Name, not its FieldName, so renaming colVALUE1
             // stops the colour drawing.
             if (string.Compare(e.Column.Name, "colVALUE1", false) == 0 &&
-            ( string.Compare(m_SelectListTyp, AuswahllistenId.TerminStatus.ToString(), false) == 0 ||
-              string.Compare(m_SelectListTyp, AuswahllistenId.TerminTyp.ToString(), false) == 0))
+            ( string.Compare(m_SelectListTyp, AuswahllistenId.ScheduleState.ToString(), false) == 0 ||
+              string.Compare(m_SelectListTyp, AuswahllistenId.ScheduleType.ToString(), false) == 0))
             {
                 int colorIndex = Convert.ToInt32(grdSelectList.GetRowCellValue(e.RowHandle, "VALUE1"));
                 // VALUE1 holds a packed ARGB integer stored as decimal text, so -65536

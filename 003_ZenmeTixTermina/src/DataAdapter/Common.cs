@@ -35,15 +35,21 @@ namespace ZenmeTix.Termina.DataAdapter
                 // must hold the library when this runs.
                 csBuilder.ServerType = FbServerType.Embedded;
                 csBuilder.ClientLibrary = System.IO.Path.Combine(Environment.CurrentDirectory, "fbclient.dll");
+                // Every call opens and closes its own connection; a pool of embedded attachments
+                // is pruned by a timer that deadlocks with closing connections under Mono.
+                csBuilder.Pooling = false;
                 return csBuilder.ToString();
             }
         }
 
         /// <summary>
-        /// Returns false only if the error handler comes back without ending the process.
+        /// Returns false when the database file is missing, or if the error handler comes back
+        /// without ending the process.
         /// </summary>
         public static bool CheckDatabase()
         {
+            if (!System.IO.File.Exists(Globals.strDbFile))
+                return false;
             using (FbConnection conn = new FbConnection())
             {
                 try
