@@ -23,6 +23,18 @@ namespace ZenmeTix.Termina.Tests
         }
     }
 
+    public class SkinCaptionTests
+    {
+        [Fact]
+        public void GalleryCaptionsComeFromTheResources()
+        {
+            string captions = new MainForm.MyBarLocalizer().GetLocalizedString(DevExpress.XtraBars.Localization.BarString.SkinCaptions);
+            Assert.Contains("|Christmas (Blue)|Valentine|", captions);
+            Assert.Contains("|Visual Studio 2010|", captions);
+            Assert.DoesNotContain("Xmas", captions);
+        }
+    }
+
     public class StartTests : TestDb
     {
         [Fact]

@@ -427,6 +427,7 @@ namespace ZenmeTix.Termina.Presentation
                     DeleteScheduleItem(app);
                 }
             }
+            GetData();
         }
 
         public void CopyAppointment(object sender, EventArgs e)

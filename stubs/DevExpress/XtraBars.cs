@@ -6,6 +6,7 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 using DevExpress.Utils;
 using DevExpress.XtraBars.Localization;
@@ -240,9 +241,15 @@ namespace DevExpress.XtraBars
         internal void ShowAt(Control control, Point location)
         {
             ContextMenuStrip menu = BarControls.CreateMenu(ItemLinks, ShowCaption ? MenuCaption : null);
+            // A click on a check item leaves the menu open for the next setting.
+            menu.Closing += delegate(object sender, ToolStripDropDownClosingEventArgs e)
+            {
+                if (e.CloseReason == ToolStripDropDownCloseReason.ItemClicked && menu.Items.Cast<ToolStripItem>().Any(i => i.Selected && i.Tag is BarCheckItem)) e.Cancel = true;
+            };
+            // CloseUp comes after the click that closed the menu has been handled.
             menu.Closed += delegate
             {
-                CloseUp?.Invoke(this, EventArgs.Empty);
+                control.BeginInvoke(new MethodInvoker(delegate { CloseUp?.Invoke(this, EventArgs.Empty); }));
                 BarControls.DisposeLater(control, new Component[] { menu });
             };
             menu.Show(control, location);
@@ -292,7 +299,8 @@ namespace DevExpress.XtraBars
             {
                 Button main = new Button { AutoSize = true, AutoSizeMode = AutoSizeMode.GrowAndShrink };
                 main.Click += delegate { item.OnLinkClicked(link); };
-                sync = delegate { main.Text = item.Caption; SetImage(main, item, large); };
+                // A button with neither caption nor image shows "OK" to be found and clicked.
+                sync = delegate { SetImage(main, item, large); main.Text = string.IsNullOrEmpty(item.Caption) && main.Image == null ? "OK" : item.Caption; };
                 Button arrow = null;
                 RibbonGalleryBarItem gallery = item as RibbonGalleryBarItem;
                 BarSubItem sub = item as BarSubItem;

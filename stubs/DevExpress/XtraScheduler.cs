@@ -9,6 +9,7 @@ using System.Collections.ObjectModel;
 using System.ComponentModel;
 using System.Drawing;
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using DevExpress.Schedule;
 
@@ -616,15 +617,20 @@ namespace DevExpress.XtraScheduler
             set { _workTime = TimeOfDayInterval.Copy(value, Control); Control.Relayout(); }
         }
 
-        // Zooming in halves the time scale down to 5 minutes, zooming out doubles it up to an hour.
+        // Zooming in takes the next finer time scale of 5, 10, 15, 30 and 60 minutes, zooming
+        // out the next coarser one.
+        private static readonly int[] Scales = { 5, 10, 15, 30, 60 };
+
         public override void ZoomIn()
         {
-            TimeScale = TimeSpan.FromMinutes(Math.Max(5, TimeScale.TotalMinutes / 2));
+            int next = Scales.LastOrDefault(m => m < TimeScale.TotalMinutes);
+            if (next > 0) TimeScale = TimeSpan.FromMinutes(next);
         }
 
         public override void ZoomOut()
         {
-            TimeScale = TimeSpan.FromMinutes(Math.Min(60, TimeScale.TotalMinutes * 2));
+            int next = Scales.FirstOrDefault(m => m > TimeScale.TotalMinutes);
+            if (next > 0) TimeScale = TimeSpan.FromMinutes(next);
         }
     }
 

@@ -308,7 +308,7 @@ namespace DevExpress.XtraScheduler
             {
                 DateTime day = _selectedDay ?? _start.Date;
                 apt.Start = day + (TimeView && _selectedTime.HasValue ? _selectedTime.Value : Views.DayView.WorkTime.Start);
-                apt.End = TimeView && _selectedTime.HasValue ? apt.Start + ((DayView)ActiveView).TimeScale : apt.Start.AddHours(1);
+                apt.End = apt.Start + (TimeView && _selectedTime.HasValue && ((DayView)ActiveView).TimeScale.TotalMinutes >= 30 ? ((DayView)ActiveView).TimeScale : TimeSpan.FromMinutes(30));
             }
             if (!stored && apt.ResourceId == null)
                 apt.ResourceId = _selectedResource != null ? _selectedResource.Id : _storage.Resources.Items.Where(r => r.Visible).Select(r => r.Id).FirstOrDefault();
@@ -371,11 +371,12 @@ namespace DevExpress.XtraScheduler
 
         private void OnStorageDataChanged(object sender, EventArgs e)
         {
-            if (_storage != null)
-                foreach (Appointment a in SelectedAppointments.Where(a => !_storage.Appointments.Items.Contains(a)).ToList())
-                    SelectedAppointments.Remove(a);
+            // A reload drops the selection of appointments that are no longer in the storage.
+            List<Appointment> gone = _storage == null ? new List<Appointment>() : SelectedAppointments.Where(a => !_storage.Appointments.Items.Contains(a)).ToList();
+            foreach (Appointment a in gone) SelectedAppointments.Remove(a);
             Relayout();
             DataChanged?.Invoke(this, EventArgs.Empty);
+            if (gone.Count > 0) SelectionChanged?.Invoke(this, EventArgs.Empty);
         }
 
         // ---- Layout and painting ----
@@ -470,40 +471,45 @@ namespace DevExpress.XtraScheduler
             return _storage != null ? _storage.Appointments.Items.ToList() : new List<Appointment>();
         }
 
-        // Week, month and timeline: one row per resource with its header at the left, one column
-        // per day under the day headers; in each cell the resource's header of that day and the
+        // Week, month and timeline: rows per resource (a month's weeks one below the other) with
+        // the resource's header at the left, a column per weekday (per day for week and timeline)
+        // under the day headers; in each cell the resource's header of that day and the
         // appointments of the day one below the other.
         private void LayoutTable(List<ElementViewInfo> elements)
         {
             List<DateTime> days = VisibleDays();
             List<Resource> rows = VisibleResources();
             bool grouped = rows[0] != null;
+            bool month = _activeViewType == SchedulerViewType.Month;
+            int perRow = month ? Math.Min(days.Count, Views.MonthView.ShowWeekend ? 7 : 5) : days.Count;
+            int weeks = (days.Count + perRow - 1) / perRow;
             int left = grouped ? ResourceHeaderWidth : 0;
-            int colWidth = Math.Max(1, (ClientSize.Width - left) / days.Count);
-            int rowHeight = Math.Max(BoxHeight + CellHeaderHeight, (ClientSize.Height - DayHeaderHeight) / rows.Count);
-            for (int i = 0; i < days.Count; i++)
+            int colWidth = Math.Max(1, (ClientSize.Width - left) / perRow);
+            int rowHeight = Math.Max(BoxHeight + CellHeaderHeight, (ClientSize.Height - DayHeaderHeight) / (rows.Count * weeks));
+            for (int i = 0; i < perRow; i++)
                 elements.Add(new SchedulerHeader
                 {
                     Bounds = new Rectangle(left + i * colWidth, 0, colWidth, DayHeaderHeight),
                     Interval = new TimeInterval(days[i], days[i].AddDays(1)),
-                    Caption = days[i].ToString(days.Count > 7 ? "ddd dd.MM." : "ddd, dd. MMM yyyy")
+                    Caption = days[i].ToString(month ? "dddd" : "ddd, dd. MMM yyyy")
                 });
             List<Appointment> appointments = Appointments();
             for (int r = 0; r < rows.Count; r++)
             {
                 Resource resource = rows[r];
-                int top = DayHeaderHeight + r * rowHeight;
-                if (grouped) elements.Add(RowHeader(resource, new Rectangle(0, top, left, rowHeight), days[0]));
-                for (int i = 0; i < days.Count; i++)
+                int blockTop = DayHeaderHeight + r * weeks * rowHeight;
+                if (grouped) elements.Add(RowHeader(resource, new Rectangle(0, blockTop, left, weeks * rowHeight), days[0]));
+                for (int n = 0; n < days.Count; n++)
                 {
-                    TimeInterval day = new TimeInterval(days[i], days[i].AddDays(1));
+                    int i = n % perRow, top = blockTop + n / perRow * rowHeight;
+                    TimeInterval day = new TimeInterval(days[n], days[n].AddDays(1));
                     int y = top + 2;
-                    if (grouped)
+                    if (grouped || month)
                     {
-                        elements.Add(DayHeader(resource, new Rectangle(left + i * colWidth, top, colWidth, CellHeaderHeight), days[i], "ddd dd.MM."));
+                        elements.Add(DayHeader(resource, new Rectangle(left + i * colWidth, top, colWidth, CellHeaderHeight), days[n], "ddd dd.MM."));
                         y += CellHeaderHeight;
                     }
-                    _cells.Add(new Cell { Bounds = new Rectangle(left + i * colWidth, y, colWidth, top + rowHeight - y), Resource = resource, Day = days[i] });
+                    _cells.Add(new Cell { Bounds = new Rectangle(left + i * colWidth, y, colWidth, top + rowHeight - y), Resource = resource, Day = days[n] });
                     foreach (Appointment a in appointments.Where(a => day.Overlaps(a.Start, a.End) && Shows(resource, a)).OrderBy(a => a.Start))
                     {
                         if (y + BoxHeight > top + rowHeight) break;
@@ -996,6 +1002,7 @@ namespace DevExpress.XtraScheduler.UI
         private void Fill()
         {
             _filling = true;
+            BeginUpdate();
             try
             {
                 Items.Clear();
@@ -1004,7 +1011,9 @@ namespace DevExpress.XtraScheduler.UI
             }
             finally
             {
+                EndUpdate();
                 _filling = false;
+                Invalidate();
             }
         }
 
