@@ -5,6 +5,12 @@ cd "$(dirname "$0")"
 dotnet build Termina.slnx -nologo -v q
 runner=$(ls "${NUGET_PACKAGES:-$HOME/.nuget/packages}"/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe)
 cd tests/bin/Debug/net48
+# The scheduler tests build forms (never shown), which needs a display.
+if [ -z "${DISPLAY:-}" ]; then
+  Xvfb :97 -screen 0 1280x900x24 >/dev/null 2>&1 &
+  export DISPLAY=:97
+  sleep 1
+fi
 set +e
 timeout -s KILL 900 mono "$runner" ZenmeTix.Termina.Tests.dll -noappdomain | tee /tmp/termina-tests.log
 rc=${PIPESTATUS[0]}

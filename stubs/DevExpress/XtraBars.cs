@@ -6,7 +6,6 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
-using System.Linq;
 using System.Windows.Forms;
 using DevExpress.Utils;
 using DevExpress.XtraBars.Localization;
@@ -71,6 +70,8 @@ namespace DevExpress.XtraBars
         internal bool IsShown { get { return _visibility != BarItemVisibility.Never; } }
 
         // A click on one of the item's controls.
+        internal bool HasItemClick { get { return ItemClick != null; } }
+
         internal virtual void OnLinkClicked(BarItemLink link)
         {
             if (!Enabled) return;
@@ -241,10 +242,11 @@ namespace DevExpress.XtraBars
         internal void ShowAt(Control control, Point location)
         {
             ContextMenuStrip menu = BarControls.CreateMenu(ItemLinks, ShowCaption ? MenuCaption : null);
-            // A click on a check item leaves the menu open for the next setting.
+            // Mono hides the menu even when its closing is cancelled (an item that keeps it open):
+            // it is shown again.
             menu.Closing += delegate(object sender, ToolStripDropDownClosingEventArgs e)
             {
-                if (e.CloseReason == ToolStripDropDownCloseReason.ItemClicked && menu.Items.Cast<ToolStripItem>().Any(i => i.Selected && i.Tag is BarCheckItem)) e.Cancel = true;
+                if (e.Cancel) control.BeginInvoke(new MethodInvoker(delegate { if (!menu.IsDisposed && !menu.Visible) menu.Show(control, location); }));
             };
             // CloseUp comes after the click that closed the menu has been handled.
             menu.Closed += delegate
@@ -299,8 +301,8 @@ namespace DevExpress.XtraBars
             {
                 Button main = new Button { AutoSize = true, AutoSizeMode = AutoSizeMode.GrowAndShrink };
                 main.Click += delegate { item.OnLinkClicked(link); };
-                // A button with neither caption nor image shows "OK" to be found and clicked.
-                sync = delegate { SetImage(main, item, large); main.Text = string.IsNullOrEmpty(item.Caption) && main.Image == null ? "OK" : item.Caption; };
+                // A clickable button with neither caption nor image shows "OK" to be found.
+                sync = delegate { SetImage(main, item, large); main.Text = string.IsNullOrEmpty(item.Caption) && main.Image == null && item.HasItemClick ? "OK" : item.Caption; };
                 Button arrow = null;
                 RibbonGalleryBarItem gallery = item as RibbonGalleryBarItem;
                 BarSubItem sub = item as BarSubItem;

@@ -306,9 +306,10 @@ namespace DevExpress.XtraScheduler
             bool stored = _storage.Appointments.Items.Contains(apt);
             if (!stored && apt.Start == default(DateTime))
             {
-                DateTime day = _selectedDay ?? _start.Date;
-                apt.Start = day + (TimeView && _selectedTime.HasValue ? _selectedTime.Value : Views.DayView.WorkTime.Start);
-                apt.End = apt.Start + (TimeView && _selectedTime.HasValue && ((DayView)ActiveView).TimeScale.TotalMinutes >= 30 ? ((DayView)ActiveView).TimeScale : TimeSpan.FromMinutes(30));
+                bool picked = _selectedDay.HasValue && VisibleDays().Contains(_selectedDay.Value);
+                DateTime day = picked ? _selectedDay.Value : _start.Date;
+                apt.Start = day + (picked && TimeView && _selectedTime.HasValue ? _selectedTime.Value : Views.DayView.WorkTime.Start);
+                apt.End = apt.Start + (picked && TimeView && _selectedTime.HasValue && ((DayView)ActiveView).TimeScale.TotalMinutes >= 30 ? ((DayView)ActiveView).TimeScale : TimeSpan.FromMinutes(30));
             }
             if (!stored && apt.ResourceId == null)
                 apt.ResourceId = _selectedResource != null ? _selectedResource.Id : _storage.Resources.Items.Where(r => r.Visible).Select(r => r.Id).FirstOrDefault();

@@ -1,0 +1,67 @@
+using System;
+using System.Linq;
+using DevExpress.XtraScheduler;
+using Xunit;
+using ZenmeTix.Termina.BusinessEntities;
+using ZenmeTix.Termina.DataAdapter;
+using ZenmeTix.Termina.Presentation;
+
+namespace ZenmeTix.Termina.Tests
+{
+    /// <summary>
+    /// The scheduler as MainForm joins it, on a registered database with one resource; nothing is
+    /// shown, and no path here opens a dialog.
+    /// </summary>
+    public class SchedulerTests : TestDb
+    {
+        private readonly Scheduler _scheduler;
+        private readonly SchedulerStorage _storage;
+
+        public SchedulerTests()
+        {
+            TestDb.Execute("UPDATE SYSTEM SET INFO = '1'");
+            new RessourceDA().InsertRessource(new RessourceBE { LABEL = "Anna", COLOR = "-1", PICTURE = "" });
+            SystemSettingsBE settings = SystemDA.FillDefaultSettings(new SystemSettingsBE());
+            settings.SetGenerell.WarnOnDelete = 0;
+            _scheduler = new Scheduler(new MainForm(), settings);
+            _scheduler.InitScheduler();
+            _storage = _scheduler.schedulerStorage1;
+        }
+
+        private static int Count(string where)
+        {
+            return Convert.ToInt32(TestDb.Scalar("SELECT COUNT(*) FROM SCHEDULEITEMS WHERE " + where));
+        }
+
+        [Fact]
+        public void AppointmentsAreSavedChangedAndDeletedThroughTheStorage()
+        {
+            Appointment a = _storage.CreateAppointment(AppointmentType.Normal);
+            a.Subject = "Meeting";
+            a.Start = new DateTime(2026, 12, 14, 9, 30, 0);
+            a.End = new DateTime(2026, 12, 14, 11, 0, 0);
+            a.ResourceId = 1;
+            a.LabelId = 2;
+            _storage.Appointments.Items.Add(a);
+            Assert.Equal(1, Count("SUBJECT = 'Meeting' AND RESID = 1 AND SCHEDULELABEL = 2"));
+
+            // The storage is reloaded from the database, with the key of the new row.
+            Appointment stored = _storage.Appointments.Items.Single();
+            Assert.NotNull(stored.CustomFields["SCHEDITEMID"]);
+            stored.Subject = "Meeting moved";
+            Assert.Equal(1, Count("SUBJECT = 'Meeting moved'"));
+            Assert.Equal(1, Count("1 = 1"));
+
+            _storage.Appointments.Items.Remove(_storage.Appointments.Items.Single());
+            Assert.Equal(0, Count("1 = 1"));
+        }
+
+        [Fact]
+        public void LabelsAndStatusesComeFromTheSelectLists()
+        {
+            SelectListDA lists = new SelectListDA();
+            Assert.Equal(lists.LoadSelectListByID("ScheduleType").Rows.Count, _storage.Appointments.Labels.Count);
+            Assert.Equal(lists.LoadSelectListByID("ScheduleState").Rows.Count, _storage.Appointments.Statuses.Count);
+        }
+    }
+}
