@@ -63,5 +63,14 @@ namespace ZenmeTix.Termina.Tests
             Assert.Equal(lists.LoadSelectListByID("ScheduleType").Rows.Count, _storage.Appointments.Labels.Count);
             Assert.Equal(lists.LoadSelectListByID("ScheduleState").Rows.Count, _storage.Appointments.Statuses.Count);
         }
+
+        [Fact]
+        public void HolidaysAreInTheWorkDays()
+        {
+            DevExpress.Schedule.Holiday christmas = _scheduler.scScheduler.WorkDays.OfType<DevExpress.Schedule.Holiday>()
+                .Single(h => h.Date == new DateTime(DateTime.Today.Year, 12, 25));
+            Assert.Equal("1. Weihnachtstag", christmas.DisplayName);
+            Assert.Contains(_scheduler.scScheduler.WorkDays.OfType<DevExpress.Schedule.Holiday>(), h => h.Date == ZenmeTix.Termina.BusinessLogic.FeiertagLogic.GetInstance(DateTime.Today.Year + 1).VariableFeiertage[1].Datum);
+        }
     }
 }
