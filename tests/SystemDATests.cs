@@ -54,6 +54,7 @@ namespace ZenmeTix.Termina.Tests
             s.SetGenerell.WindowState = 2;
             s.SetSchedule.ActiveScheduleGlobal.LastView = 3;
             s.SetSchedule.ActiveScheduleMonth.NumberWeeks = 6;
+            s.SetSchedule.ActiveSchedulePrint.SchedulePrintWeek.PrintGlobal.RessourcesPerPage = 3;
             new SystemDA().UpdateGlobalSettings(s);
 
             SystemSettingsBE r = new SystemDA().LoadGlobalSettings();
@@ -63,6 +64,7 @@ namespace ZenmeTix.Termina.Tests
             Assert.Equal(2, r.SetGenerell.WindowState);
             Assert.Equal(3, r.SetSchedule.ActiveScheduleGlobal.LastView);
             Assert.Equal(6, r.SetSchedule.ActiveScheduleMonth.NumberWeeks);
+            Assert.Equal(3, r.SetSchedule.ActiveSchedulePrint.SchedulePrintWeek.PrintGlobal.RessourcesPerPage);
         }
 
         [Fact]

@@ -665,12 +665,12 @@ namespace ZenmeTix.Termina.BusinessEntities
             tempNode.InnerText = systemSettingsBE.SetSchedule.ActiveScheduleTimeline.NumberRessources.ToString();
             ScheduleTimeline.AppendChild(tempNode);
 
-			// The print sections below read from SetSchedulePrint. Their element names must match
+			// The print sections below read from SetSchedule.ActiveSchedulePrint. Their element names must match
 			// the reader's section names exactly, because FillSettings dispatches on those names.
 			XmlElement SchedulePrintGlobal = xmlDoc.CreateElement("SchedulePrintGlobal");
 			elemSettingsBase.AppendChild(SchedulePrintGlobal);
 			tempNode = xmlDoc.CreateNode(System.Xml.XmlNodeType.Element, "LastPrintView", "");
-			tempNode.InnerText = systemSettingsBE.SetSchedulePrint.LastPrintView.ToString();
+			tempNode.InnerText = systemSettingsBE.SetSchedule.ActiveSchedulePrint.LastPrintView.ToString();
 			SchedulePrintGlobal.AppendChild(tempNode);
 
 			XmlElement SchedulePrintDay = xmlDoc.CreateElement("SchedulePrintDay");
@@ -678,247 +678,247 @@ namespace ZenmeTix.Termina.BusinessEntities
 			tempNode = xmlDoc.CreateNode(System.Xml.XmlNodeType.Element, "HeadingsFont", "");
 			// Fonts are stored as FontConverter text, which holds the name, size, unit and style.
 			// This text is culture-sensitive in the same way as the numbers.
-			tempNode.InnerText = converter.ConvertToString(systemSettingsBE.SetSchedulePrint.SchedulePrintDay.PrintGlobal.HeadingsFont);
+			tempNode.InnerText = converter.ConvertToString(systemSettingsBE.SetSchedule.ActiveSchedulePrint.SchedulePrintDay.PrintGlobal.HeadingsFont);
 			SchedulePrintDay.AppendChild(tempNode);
 
 			tempNode = xmlDoc.CreateNode(System.Xml.XmlNodeType.Element, "AppointmentFont", "");
-			tempNode.InnerText = converter.ConvertToString(systemSettingsBE.SetSchedulePrint.SchedulePrintDay.PrintGlobal.AppointmentFont);
+			tempNode.InnerText = converter.ConvertToString(systemSettingsBE.SetSchedule.ActiveSchedulePrint.SchedulePrintDay.PrintGlobal.AppointmentFont);
 			SchedulePrintDay.AppendChild(tempNode);
 
 			tempNode = xmlDoc.CreateNode(System.Xml.XmlNodeType.Element, "PrintAllRessourcesOnOnePage", "");
-			tempNode.InnerText = systemSettingsBE.SetSchedulePrint.SchedulePrintDay.PrintGlobal.PrintAllRessourcesOnOnePage.ToString();
+			tempNode.InnerText = systemSettingsBE.SetSchedule.ActiveSchedulePrint.SchedulePrintDay.PrintGlobal.PrintAllRessourcesOnOnePage.ToString();
 			SchedulePrintDay.AppendChild(tempNode);
 
 			tempNode = xmlDoc.CreateNode(System.Xml.XmlNodeType.Element, "UseActiveViewGroupType", "");
-			tempNode.InnerText = systemSettingsBE.SetSchedulePrint.SchedulePrintDay.PrintGlobal.UseActiveViewGroupType.ToString();
+			tempNode.InnerText = systemSettingsBE.SetSchedule.ActiveSchedulePrint.SchedulePrintDay.PrintGlobal.UseActiveViewGroupType.ToString();
 			SchedulePrintDay.AppendChild(tempNode);
 
 			tempNode = xmlDoc.CreateNode(System.Xml.XmlNodeType.Element, "RessourcesPerPage", "");
-			tempNode.InnerText = systemSettingsBE.SetSchedulePrint.SchedulePrintDay.PrintGlobal.RessourcesPerPage.ToString();
+			tempNode.InnerText = systemSettingsBE.SetSchedule.ActiveSchedulePrint.SchedulePrintDay.PrintGlobal.RessourcesPerPage.ToString();
 			SchedulePrintDay.AppendChild(tempNode);
 
 			tempNode = xmlDoc.CreateNode(System.Xml.XmlNodeType.Element, "GroupType", "");
-			tempNode.InnerText = systemSettingsBE.SetSchedulePrint.SchedulePrintDay.PrintGlobal.GroupType.ToString();
+			tempNode.InnerText = systemSettingsBE.SetSchedule.ActiveSchedulePrint.SchedulePrintDay.PrintGlobal.GroupType.ToString();
 			SchedulePrintDay.AppendChild(tempNode);
 
 			tempNode = xmlDoc.CreateNode(System.Xml.XmlNodeType.Element, "RessourceType", "");
-			tempNode.InnerText = systemSettingsBE.SetSchedulePrint.SchedulePrintDay.PrintGlobal.RessourceType.ToString();
+			tempNode.InnerText = systemSettingsBE.SetSchedule.ActiveSchedulePrint.SchedulePrintDay.PrintGlobal.RessourceType.ToString();
 			SchedulePrintDay.AppendChild(tempNode);
 
 			// This is the only key specific to the day print layout. It is written after the
 			// shared PrintGlobal keys.
 			tempNode = xmlDoc.CreateNode(System.Xml.XmlNodeType.Element, "PrintAllAppointments", "");
-			tempNode.InnerText = systemSettingsBE.SetSchedulePrint.SchedulePrintDay.PrintAllAppointments.ToString();
+			tempNode.InnerText = systemSettingsBE.SetSchedule.ActiveSchedulePrint.SchedulePrintDay.PrintAllAppointments.ToString();
 			SchedulePrintDay.AppendChild(tempNode);
 
 
 			XmlElement SchedulePrintWeek = xmlDoc.CreateElement("SchedulePrintWeek");
 			elemSettingsBase.AppendChild(SchedulePrintWeek);
 			tempNode = xmlDoc.CreateNode(System.Xml.XmlNodeType.Element, "HeadingsFont", "");
-			tempNode.InnerText = converter.ConvertToString(systemSettingsBE.SetSchedulePrint.SchedulePrintWeek.PrintGlobal.HeadingsFont);
+			tempNode.InnerText = converter.ConvertToString(systemSettingsBE.SetSchedule.ActiveSchedulePrint.SchedulePrintWeek.PrintGlobal.HeadingsFont);
 			SchedulePrintWeek.AppendChild(tempNode);
 
 			tempNode = xmlDoc.CreateNode(System.Xml.XmlNodeType.Element, "AppointmentFont", "");
-			tempNode.InnerText = converter.ConvertToString(systemSettingsBE.SetSchedulePrint.SchedulePrintWeek.PrintGlobal.AppointmentFont);
+			tempNode.InnerText = converter.ConvertToString(systemSettingsBE.SetSchedule.ActiveSchedulePrint.SchedulePrintWeek.PrintGlobal.AppointmentFont);
 			SchedulePrintWeek.AppendChild(tempNode);
 
 			tempNode = xmlDoc.CreateNode(System.Xml.XmlNodeType.Element, "PrintAllRessourcesOnOnePage", "");
-			tempNode.InnerText = systemSettingsBE.SetSchedulePrint.SchedulePrintWeek.PrintGlobal.PrintAllRessourcesOnOnePage.ToString();
+			tempNode.InnerText = systemSettingsBE.SetSchedule.ActiveSchedulePrint.SchedulePrintWeek.PrintGlobal.PrintAllRessourcesOnOnePage.ToString();
 			SchedulePrintWeek.AppendChild(tempNode);
 
 			tempNode = xmlDoc.CreateNode(System.Xml.XmlNodeType.Element, "UseActiveViewGroupType", "");
-			tempNode.InnerText = systemSettingsBE.SetSchedulePrint.SchedulePrintWeek.PrintGlobal.UseActiveViewGroupType.ToString();
+			tempNode.InnerText = systemSettingsBE.SetSchedule.ActiveSchedulePrint.SchedulePrintWeek.PrintGlobal.UseActiveViewGroupType.ToString();
 			SchedulePrintWeek.AppendChild(tempNode);
 
 			tempNode = xmlDoc.CreateNode(System.Xml.XmlNodeType.Element, "RessourcesPerPage", "");
-			tempNode.InnerText = systemSettingsBE.SetSchedulePrint.SchedulePrintWeek.PrintGlobal.RessourcesPerPage.ToString();
+			tempNode.InnerText = systemSettingsBE.SetSchedule.ActiveSchedulePrint.SchedulePrintWeek.PrintGlobal.RessourcesPerPage.ToString();
 			SchedulePrintWeek.AppendChild(tempNode);
 
 			tempNode = xmlDoc.CreateNode(System.Xml.XmlNodeType.Element, "GroupType", "");
-			tempNode.InnerText = systemSettingsBE.SetSchedulePrint.SchedulePrintWeek.PrintGlobal.GroupType.ToString();
+			tempNode.InnerText = systemSettingsBE.SetSchedule.ActiveSchedulePrint.SchedulePrintWeek.PrintGlobal.GroupType.ToString();
 			SchedulePrintWeek.AppendChild(tempNode);
 
 			tempNode = xmlDoc.CreateNode(System.Xml.XmlNodeType.Element, "RessourceType", "");
-			tempNode.InnerText = systemSettingsBE.SetSchedulePrint.SchedulePrintWeek.PrintGlobal.RessourceType.ToString();
+			tempNode.InnerText = systemSettingsBE.SetSchedule.ActiveSchedulePrint.SchedulePrintWeek.PrintGlobal.RessourceType.ToString();
 			SchedulePrintWeek.AppendChild(tempNode);
 
 			// Layout and ArrangeDays are written as plain integers. The reader parses them back
 			// with int.Parse.
 			tempNode = xmlDoc.CreateNode(System.Xml.XmlNodeType.Element, "Layout", "");
-			tempNode.InnerText = systemSettingsBE.SetSchedulePrint.SchedulePrintWeek.Layout.ToString();
+			tempNode.InnerText = systemSettingsBE.SetSchedule.ActiveSchedulePrint.SchedulePrintWeek.Layout.ToString();
 			SchedulePrintWeek.AppendChild(tempNode);
 
 			tempNode = xmlDoc.CreateNode(System.Xml.XmlNodeType.Element, "ArrangeDays", "");
-			tempNode.InnerText = systemSettingsBE.SetSchedulePrint.SchedulePrintWeek.ArrangeDays.ToString();
+			tempNode.InnerText = systemSettingsBE.SetSchedule.ActiveSchedulePrint.SchedulePrintWeek.ArrangeDays.ToString();
 			SchedulePrintWeek.AppendChild(tempNode);
 
 			tempNode = xmlDoc.CreateNode(System.Xml.XmlNodeType.Element, "PrintWeekends", "");
-			tempNode.InnerText = systemSettingsBE.SetSchedulePrint.SchedulePrintWeek.PrintWeekends.ToString();
+			tempNode.InnerText = systemSettingsBE.SetSchedule.ActiveSchedulePrint.SchedulePrintWeek.PrintWeekends.ToString();
 			SchedulePrintWeek.AppendChild(tempNode);
 
 			XmlElement SchedulePrintMonth = xmlDoc.CreateElement("SchedulePrintMonth");
 			elemSettingsBase.AppendChild(SchedulePrintMonth);
 			tempNode = xmlDoc.CreateNode(System.Xml.XmlNodeType.Element, "HeadingsFont", "");
-			tempNode.InnerText = converter.ConvertToString(systemSettingsBE.SetSchedulePrint.SchedulePrintMonth.PrintGlobal.HeadingsFont);
+			tempNode.InnerText = converter.ConvertToString(systemSettingsBE.SetSchedule.ActiveSchedulePrint.SchedulePrintMonth.PrintGlobal.HeadingsFont);
 			SchedulePrintMonth.AppendChild(tempNode);
 
 			tempNode = xmlDoc.CreateNode(System.Xml.XmlNodeType.Element, "AppointmentFont", "");
-			tempNode.InnerText = converter.ConvertToString(systemSettingsBE.SetSchedulePrint.SchedulePrintMonth.PrintGlobal.AppointmentFont);
+			tempNode.InnerText = converter.ConvertToString(systemSettingsBE.SetSchedule.ActiveSchedulePrint.SchedulePrintMonth.PrintGlobal.AppointmentFont);
 			SchedulePrintMonth.AppendChild(tempNode);
 
 			tempNode = xmlDoc.CreateNode(System.Xml.XmlNodeType.Element, "PrintAllRessourcesOnOnePage", "");
-			tempNode.InnerText = systemSettingsBE.SetSchedulePrint.SchedulePrintMonth.PrintGlobal.PrintAllRessourcesOnOnePage.ToString();
+			tempNode.InnerText = systemSettingsBE.SetSchedule.ActiveSchedulePrint.SchedulePrintMonth.PrintGlobal.PrintAllRessourcesOnOnePage.ToString();
 			SchedulePrintMonth.AppendChild(tempNode);
 
 			tempNode = xmlDoc.CreateNode(System.Xml.XmlNodeType.Element, "UseActiveViewGroupType", "");
-			tempNode.InnerText = systemSettingsBE.SetSchedulePrint.SchedulePrintMonth.PrintGlobal.UseActiveViewGroupType.ToString();
+			tempNode.InnerText = systemSettingsBE.SetSchedule.ActiveSchedulePrint.SchedulePrintMonth.PrintGlobal.UseActiveViewGroupType.ToString();
 			SchedulePrintMonth.AppendChild(tempNode);
 
 			tempNode = xmlDoc.CreateNode(System.Xml.XmlNodeType.Element, "RessourcesPerPage", "");
-			tempNode.InnerText = systemSettingsBE.SetSchedulePrint.SchedulePrintMonth.PrintGlobal.RessourcesPerPage.ToString();
+			tempNode.InnerText = systemSettingsBE.SetSchedule.ActiveSchedulePrint.SchedulePrintMonth.PrintGlobal.RessourcesPerPage.ToString();
 			SchedulePrintMonth.AppendChild(tempNode);
 
 			tempNode = xmlDoc.CreateNode(System.Xml.XmlNodeType.Element, "GroupType", "");
-			tempNode.InnerText = systemSettingsBE.SetSchedulePrint.SchedulePrintMonth.PrintGlobal.GroupType.ToString();
+			tempNode.InnerText = systemSettingsBE.SetSchedule.ActiveSchedulePrint.SchedulePrintMonth.PrintGlobal.GroupType.ToString();
 			SchedulePrintMonth.AppendChild(tempNode);
 
 			tempNode = xmlDoc.CreateNode(System.Xml.XmlNodeType.Element, "RessourceType", "");
-			tempNode.InnerText = systemSettingsBE.SetSchedulePrint.SchedulePrintMonth.PrintGlobal.RessourceType.ToString();
+			tempNode.InnerText = systemSettingsBE.SetSchedule.ActiveSchedulePrint.SchedulePrintMonth.PrintGlobal.RessourceType.ToString();
 			SchedulePrintMonth.AppendChild(tempNode);
 
 			tempNode = xmlDoc.CreateNode(System.Xml.XmlNodeType.Element, "Layout", "");
-			tempNode.InnerText = systemSettingsBE.SetSchedulePrint.SchedulePrintMonth.Layout.ToString();
+			tempNode.InnerText = systemSettingsBE.SetSchedule.ActiveSchedulePrint.SchedulePrintMonth.Layout.ToString();
 			SchedulePrintMonth.AppendChild(tempNode);
 
 			tempNode = xmlDoc.CreateNode(System.Xml.XmlNodeType.Element, "PrintWeekends", "");
-			tempNode.InnerText = systemSettingsBE.SetSchedulePrint.SchedulePrintMonth.PrintWeekends.ToString();
+			tempNode.InnerText = systemSettingsBE.SetSchedule.ActiveSchedulePrint.SchedulePrintMonth.PrintWeekends.ToString();
 			SchedulePrintMonth.AppendChild(tempNode);
 
 			tempNode = xmlDoc.CreateNode(System.Xml.XmlNodeType.Element, "OneMonthPerPage", "");
-			tempNode.InnerText = systemSettingsBE.SetSchedulePrint.SchedulePrintMonth.OneMonthPerPage.ToString();
+			tempNode.InnerText = systemSettingsBE.SetSchedule.ActiveSchedulePrint.SchedulePrintMonth.OneMonthPerPage.ToString();
 			SchedulePrintMonth.AppendChild(tempNode);
 
 			// The month print layout has the most layout-specific keys: Layout, PrintWeekends,
 			// OneMonthPerPage and CompressWeekends.
 			tempNode = xmlDoc.CreateNode(System.Xml.XmlNodeType.Element, "CompressWeekends", "");
-			tempNode.InnerText = systemSettingsBE.SetSchedulePrint.SchedulePrintMonth.CompressWeekends.ToString();
+			tempNode.InnerText = systemSettingsBE.SetSchedule.ActiveSchedulePrint.SchedulePrintMonth.CompressWeekends.ToString();
 			SchedulePrintMonth.AppendChild(tempNode);
 
 			XmlElement SchedulePrintTriple = xmlDoc.CreateElement("SchedulePrintTriple");
 			elemSettingsBase.AppendChild(SchedulePrintTriple);
 			tempNode = xmlDoc.CreateNode(System.Xml.XmlNodeType.Element, "HeadingsFont", "");
-			tempNode.InnerText = converter.ConvertToString(systemSettingsBE.SetSchedulePrint.SchedulePrintTriple.PrintGlobal.HeadingsFont);
+			tempNode.InnerText = converter.ConvertToString(systemSettingsBE.SetSchedule.ActiveSchedulePrint.SchedulePrintTriple.PrintGlobal.HeadingsFont);
 			SchedulePrintTriple.AppendChild(tempNode);
 
 			tempNode = xmlDoc.CreateNode(System.Xml.XmlNodeType.Element, "AppointmentFont", "");
-			tempNode.InnerText = converter.ConvertToString(systemSettingsBE.SetSchedulePrint.SchedulePrintTriple.PrintGlobal.AppointmentFont);
+			tempNode.InnerText = converter.ConvertToString(systemSettingsBE.SetSchedule.ActiveSchedulePrint.SchedulePrintTriple.PrintGlobal.AppointmentFont);
 			SchedulePrintTriple.AppendChild(tempNode);
 
 			tempNode = xmlDoc.CreateNode(System.Xml.XmlNodeType.Element, "PrintAllRessourcesOnOnePage", "");
-			tempNode.InnerText = systemSettingsBE.SetSchedulePrint.SchedulePrintTriple.PrintGlobal.PrintAllRessourcesOnOnePage.ToString();
+			tempNode.InnerText = systemSettingsBE.SetSchedule.ActiveSchedulePrint.SchedulePrintTriple.PrintGlobal.PrintAllRessourcesOnOnePage.ToString();
 			SchedulePrintTriple.AppendChild(tempNode);
 
 			tempNode = xmlDoc.CreateNode(System.Xml.XmlNodeType.Element, "UseActiveViewGroupType", "");
-			tempNode.InnerText = systemSettingsBE.SetSchedulePrint.SchedulePrintTriple.PrintGlobal.UseActiveViewGroupType.ToString();
+			tempNode.InnerText = systemSettingsBE.SetSchedule.ActiveSchedulePrint.SchedulePrintTriple.PrintGlobal.UseActiveViewGroupType.ToString();
 			SchedulePrintTriple.AppendChild(tempNode);
 
 			tempNode = xmlDoc.CreateNode(System.Xml.XmlNodeType.Element, "RessourcesPerPage", "");
-			tempNode.InnerText = systemSettingsBE.SetSchedulePrint.SchedulePrintTriple.PrintGlobal.RessourcesPerPage.ToString();
+			tempNode.InnerText = systemSettingsBE.SetSchedule.ActiveSchedulePrint.SchedulePrintTriple.PrintGlobal.RessourcesPerPage.ToString();
 			SchedulePrintTriple.AppendChild(tempNode);
 
 			tempNode = xmlDoc.CreateNode(System.Xml.XmlNodeType.Element, "GroupType", "");
-			tempNode.InnerText = systemSettingsBE.SetSchedulePrint.SchedulePrintTriple.PrintGlobal.GroupType.ToString();
+			tempNode.InnerText = systemSettingsBE.SetSchedule.ActiveSchedulePrint.SchedulePrintTriple.PrintGlobal.GroupType.ToString();
 			SchedulePrintTriple.AppendChild(tempNode);
 
 			tempNode = xmlDoc.CreateNode(System.Xml.XmlNodeType.Element, "RessourceType", "");
-			tempNode.InnerText = systemSettingsBE.SetSchedulePrint.SchedulePrintTriple.PrintGlobal.RessourceType.ToString();
+			tempNode.InnerText = systemSettingsBE.SetSchedule.ActiveSchedulePrint.SchedulePrintTriple.PrintGlobal.RessourceType.ToString();
 			SchedulePrintTriple.AppendChild(tempNode);
 
 			// The left, middle and right section values are written as integers and read back
 			// independently.
 			tempNode = xmlDoc.CreateNode(System.Xml.XmlNodeType.Element, "LeftSection", "");
-			tempNode.InnerText = systemSettingsBE.SetSchedulePrint.SchedulePrintTriple.LeftSection.ToString();
+			tempNode.InnerText = systemSettingsBE.SetSchedule.ActiveSchedulePrint.SchedulePrintTriple.LeftSection.ToString();
 			SchedulePrintTriple.AppendChild(tempNode);
 
 			tempNode = xmlDoc.CreateNode(System.Xml.XmlNodeType.Element, "MiddleSection", "");
-			tempNode.InnerText = systemSettingsBE.SetSchedulePrint.SchedulePrintTriple.MiddleSection.ToString();
+			tempNode.InnerText = systemSettingsBE.SetSchedule.ActiveSchedulePrint.SchedulePrintTriple.MiddleSection.ToString();
 			SchedulePrintTriple.AppendChild(tempNode);
 
 			tempNode = xmlDoc.CreateNode(System.Xml.XmlNodeType.Element, "RightSection", "");
-			tempNode.InnerText = systemSettingsBE.SetSchedulePrint.SchedulePrintTriple.RightSection.ToString();
+			tempNode.InnerText = systemSettingsBE.SetSchedule.ActiveSchedulePrint.SchedulePrintTriple.RightSection.ToString();
 			SchedulePrintTriple.AppendChild(tempNode);
 
 			XmlElement SchedulePrintCalendar = xmlDoc.CreateElement("SchedulePrintCalendar");
 			elemSettingsBase.AppendChild(SchedulePrintCalendar);
 			tempNode = xmlDoc.CreateNode(System.Xml.XmlNodeType.Element, "HeadingsFont", "");
-			tempNode.InnerText = converter.ConvertToString(systemSettingsBE.SetSchedulePrint.SchedulePrintCalendar.PrintGlobal.HeadingsFont);
+			tempNode.InnerText = converter.ConvertToString(systemSettingsBE.SetSchedule.ActiveSchedulePrint.SchedulePrintCalendar.PrintGlobal.HeadingsFont);
 			SchedulePrintCalendar.AppendChild(tempNode);
 
 			tempNode = xmlDoc.CreateNode(System.Xml.XmlNodeType.Element, "AppointmentFont", "");
-			tempNode.InnerText = converter.ConvertToString(systemSettingsBE.SetSchedulePrint.SchedulePrintCalendar.PrintGlobal.AppointmentFont);
+			tempNode.InnerText = converter.ConvertToString(systemSettingsBE.SetSchedule.ActiveSchedulePrint.SchedulePrintCalendar.PrintGlobal.AppointmentFont);
 			SchedulePrintCalendar.AppendChild(tempNode);
 
 			tempNode = xmlDoc.CreateNode(System.Xml.XmlNodeType.Element, "PrintAllRessourcesOnOnePage", "");
-			tempNode.InnerText = systemSettingsBE.SetSchedulePrint.SchedulePrintCalendar.PrintGlobal.PrintAllRessourcesOnOnePage.ToString();
+			tempNode.InnerText = systemSettingsBE.SetSchedule.ActiveSchedulePrint.SchedulePrintCalendar.PrintGlobal.PrintAllRessourcesOnOnePage.ToString();
 			SchedulePrintCalendar.AppendChild(tempNode);
 
 			tempNode = xmlDoc.CreateNode(System.Xml.XmlNodeType.Element, "UseActiveViewGroupType", "");
-			tempNode.InnerText = systemSettingsBE.SetSchedulePrint.SchedulePrintCalendar.PrintGlobal.UseActiveViewGroupType.ToString();
+			tempNode.InnerText = systemSettingsBE.SetSchedule.ActiveSchedulePrint.SchedulePrintCalendar.PrintGlobal.UseActiveViewGroupType.ToString();
 			SchedulePrintCalendar.AppendChild(tempNode);
 
 			tempNode = xmlDoc.CreateNode(System.Xml.XmlNodeType.Element, "RessourcesPerPage", "");
-			tempNode.InnerText = systemSettingsBE.SetSchedulePrint.SchedulePrintCalendar.PrintGlobal.RessourcesPerPage.ToString();
+			tempNode.InnerText = systemSettingsBE.SetSchedule.ActiveSchedulePrint.SchedulePrintCalendar.PrintGlobal.RessourcesPerPage.ToString();
 			SchedulePrintCalendar.AppendChild(tempNode);
 
 			tempNode = xmlDoc.CreateNode(System.Xml.XmlNodeType.Element, "GroupType", "");
-			tempNode.InnerText = systemSettingsBE.SetSchedulePrint.SchedulePrintCalendar.PrintGlobal.GroupType.ToString();
+			tempNode.InnerText = systemSettingsBE.SetSchedule.ActiveSchedulePrint.SchedulePrintCalendar.PrintGlobal.GroupType.ToString();
 			SchedulePrintCalendar.AppendChild(tempNode);
 
 			tempNode = xmlDoc.CreateNode(System.Xml.XmlNodeType.Element, "RessourceType", "");
-			tempNode.InnerText = systemSettingsBE.SetSchedulePrint.SchedulePrintCalendar.PrintGlobal.RessourceType.ToString();
+			tempNode.InnerText = systemSettingsBE.SetSchedule.ActiveSchedulePrint.SchedulePrintCalendar.PrintGlobal.RessourceType.ToString();
 			SchedulePrintCalendar.AppendChild(tempNode);
 
 			// Both page-period values are always written, even when UseNewPagePeriod is false.
 			tempNode = xmlDoc.CreateNode(System.Xml.XmlNodeType.Element, "UseNewPagePeriod", "");
-			tempNode.InnerText = systemSettingsBE.SetSchedulePrint.SchedulePrintCalendar.UseNewPagePeriod.ToString();
+			tempNode.InnerText = systemSettingsBE.SetSchedule.ActiveSchedulePrint.SchedulePrintCalendar.UseNewPagePeriod.ToString();
 			SchedulePrintCalendar.AppendChild(tempNode);
 
 			tempNode = xmlDoc.CreateNode(System.Xml.XmlNodeType.Element, "StartNewPagePeriod", "");
-			tempNode.InnerText = systemSettingsBE.SetSchedulePrint.SchedulePrintCalendar.StartNewPagePeriod.ToString();
+			tempNode.InnerText = systemSettingsBE.SetSchedule.ActiveSchedulePrint.SchedulePrintCalendar.StartNewPagePeriod.ToString();
 			SchedulePrintCalendar.AppendChild(tempNode);
 
 			XmlElement SchedulePrintMemo = xmlDoc.CreateElement("SchedulePrintMemo");
 			elemSettingsBase.AppendChild(SchedulePrintMemo);
 			tempNode = xmlDoc.CreateNode(System.Xml.XmlNodeType.Element, "HeadingsFont", "");
-			tempNode.InnerText = converter.ConvertToString(systemSettingsBE.SetSchedulePrint.SchedulePrintMemo.PrintGlobal.HeadingsFont);
+			tempNode.InnerText = converter.ConvertToString(systemSettingsBE.SetSchedule.ActiveSchedulePrint.SchedulePrintMemo.PrintGlobal.HeadingsFont);
 			SchedulePrintMemo.AppendChild(tempNode);
 
 			tempNode = xmlDoc.CreateNode(System.Xml.XmlNodeType.Element, "AppointmentFont", "");
-			tempNode.InnerText = converter.ConvertToString(systemSettingsBE.SetSchedulePrint.SchedulePrintMemo.PrintGlobal.AppointmentFont);
+			tempNode.InnerText = converter.ConvertToString(systemSettingsBE.SetSchedule.ActiveSchedulePrint.SchedulePrintMemo.PrintGlobal.AppointmentFont);
 			SchedulePrintMemo.AppendChild(tempNode);
 
 			tempNode = xmlDoc.CreateNode(System.Xml.XmlNodeType.Element, "PrintAllRessourcesOnOnePage", "");
-			tempNode.InnerText = systemSettingsBE.SetSchedulePrint.SchedulePrintMemo.PrintGlobal.PrintAllRessourcesOnOnePage.ToString();
+			tempNode.InnerText = systemSettingsBE.SetSchedule.ActiveSchedulePrint.SchedulePrintMemo.PrintGlobal.PrintAllRessourcesOnOnePage.ToString();
 			SchedulePrintMemo.AppendChild(tempNode);
 
 			tempNode = xmlDoc.CreateNode(System.Xml.XmlNodeType.Element, "UseActiveViewGroupType", "");
-			tempNode.InnerText = systemSettingsBE.SetSchedulePrint.SchedulePrintMemo.PrintGlobal.UseActiveViewGroupType.ToString();
+			tempNode.InnerText = systemSettingsBE.SetSchedule.ActiveSchedulePrint.SchedulePrintMemo.PrintGlobal.UseActiveViewGroupType.ToString();
 			SchedulePrintMemo.AppendChild(tempNode);
 
 			tempNode = xmlDoc.CreateNode(System.Xml.XmlNodeType.Element, "RessourcesPerPage", "");
-			tempNode.InnerText = systemSettingsBE.SetSchedulePrint.SchedulePrintMemo.PrintGlobal.RessourcesPerPage.ToString();
+			tempNode.InnerText = systemSettingsBE.SetSchedule.ActiveSchedulePrint.SchedulePrintMemo.PrintGlobal.RessourcesPerPage.ToString();
 			SchedulePrintMemo.AppendChild(tempNode);
 
 			tempNode = xmlDoc.CreateNode(System.Xml.XmlNodeType.Element, "GroupType", "");
-			tempNode.InnerText = systemSettingsBE.SetSchedulePrint.SchedulePrintMemo.PrintGlobal.GroupType.ToString();
+			tempNode.InnerText = systemSettingsBE.SetSchedule.ActiveSchedulePrint.SchedulePrintMemo.PrintGlobal.GroupType.ToString();
 			SchedulePrintMemo.AppendChild(tempNode);
 
 			tempNode = xmlDoc.CreateNode(System.Xml.XmlNodeType.Element, "RessourceType", "");
-			tempNode.InnerText = systemSettingsBE.SetSchedulePrint.SchedulePrintMemo.PrintGlobal.RessourceType.ToString();
+			tempNode.InnerText = systemSettingsBE.SetSchedule.ActiveSchedulePrint.SchedulePrintMemo.PrintGlobal.RessourceType.ToString();
 			SchedulePrintMemo.AppendChild(tempNode);
 
 			tempNode = xmlDoc.CreateNode(System.Xml.XmlNodeType.Element, "BreakPageAfterEachItem", "");
-			tempNode.InnerText = systemSettingsBE.SetSchedulePrint.SchedulePrintMemo.BreakPageAfterEachItem.ToString();
+			tempNode.InnerText = systemSettingsBE.SetSchedule.ActiveSchedulePrint.SchedulePrintMemo.BreakPageAfterEachItem.ToString();
 			SchedulePrintMemo.AppendChild(tempNode);
 
 			// Only the document's markup is returned; nothing is written to disk here. The caller
