@@ -3,4 +3,4 @@
 set -euo pipefail
 export DEBIAN_FRONTEND=noninteractive
 apt-get update -qq
-apt-get install -y -qq mono-complete xvfb firebird3.0-server-core libfbclient2 firebird3.0-utils imagemagick xdotool xdg-utils >/dev/null
+apt-get install -y -qq mono-complete xvfb firebird3.0-server-core libfbclient2 firebird3.0-utils imagemagick xdotool x11-apps >/dev/null

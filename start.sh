@@ -20,7 +20,7 @@ if [ -z "${DISPLAY:-}" ]; then
   export DISPLAY=:99
   sleep 1
 fi
-# Help.ShowHelp opens the help file with this viewer under Mono.
-export MONO_HELP_VIEWER="${MONO_HELP_VIEWER:-xdg-open}"
+# Help.ShowHelp opens the help file with this viewer under Mono; xmore (x11-apps) shows it in a window.
+export MONO_HELP_VIEWER="${MONO_HELP_VIEWER:-xmore}"
 cd "$out"
 exec mono Termina.exe "$@"

@@ -1,5 +1,7 @@
 using System;
 using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
 using DevExpress.XtraScheduler;
 using Xunit;
 using ZenmeTix.Termina.BusinessEntities;
@@ -14,6 +16,7 @@ namespace ZenmeTix.Termina.Tests
     /// </summary>
     public class SchedulerTests : TestDb
     {
+        private readonly MainForm _main;
         private readonly Scheduler _scheduler;
         private readonly SchedulerStorage _storage;
 
@@ -23,7 +26,8 @@ namespace ZenmeTix.Termina.Tests
             new RessourceDA().InsertRessource(new RessourceBE { LABEL = "Anna", COLOR = "-1", PICTURE = "" });
             SystemSettingsBE settings = SystemDA.FillDefaultSettings(new SystemSettingsBE());
             settings.SetGenerell.WarnOnDelete = 0;
-            _scheduler = new Scheduler(new MainForm(), settings);
+            _main = new MainForm();
+            _scheduler = new Scheduler(_main, settings);
             _scheduler.InitScheduler();
             _storage = _scheduler.schedulerStorage1;
         }
@@ -54,6 +58,25 @@ namespace ZenmeTix.Termina.Tests
 
             _storage.Appointments.Items.Remove(_storage.Appointments.Items.Single());
             Assert.Equal(0, Count("1 = 1"));
+        }
+
+        [Fact]
+        public void DeletingTheLastListRowKeepsTheShorterList()
+        {
+            for (int i = 0; i < 3; i++)
+                new ScheduleItemsDA().InsertScheduleItem(new ScheduleItemBE { SUBJECT = "Item " + i, STARTDATE = new DateTime(2026, 12, 14, 9 + i, 0, 0), ENDDATE = new DateTime(2026, 12, 14, 10 + i, 0, 0), RESID = 1, DESCRIPTION = "", LOCATION = "", RECCURENCEINFO = "" });
+            _scheduler.MainPanel.Parent = _main.tabPageScheduler;
+            _main.Show();
+            _scheduler.tbcSchedule.SelectedTabPage = _scheduler.tpScheduleList;
+            _scheduler.GetType().GetMethod("btnRefreshData_ItemClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(_scheduler, new object[] { null, null });
+            DataGridView grid = _scheduler.tpScheduleList.Controls.OfType<Control>().SelectMany(c => c.Controls.OfType<DataGridView>()).Single();
+            grid.CurrentCell = grid.Rows[2].Cells[0];
+
+            _scheduler.GetType().GetMethod("btnPlanungLoeschen_ItemClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(_scheduler, new object[] { null, null });
+            Assert.Equal(2, Count("1 = 1"));
+            Assert.Equal(2, grid.Rows.Count);
+            Assert.Equal(1, grid.CurrentRow.Index);
+            _main.Hide();
         }
 
         [Fact]

@@ -418,16 +418,23 @@ namespace DevExpress.XtraBars
         private static void ShowGallery(RibbonGalleryBarItem item, Control at)
         {
             Gallery popup = item.CreatePopupGallery();
-            ContextMenuStrip menu = new ContextMenuStrip();
+            // The entries stand in ColumnCount columns, each group's caption across them.
+            ToolStripDropDown menu = new ToolStripDropDown { LayoutStyle = ToolStripLayoutStyle.Table };
+            TableLayoutSettings table = (TableLayoutSettings)menu.LayoutSettings;
+            table.ColumnCount = Math.Max(1, popup.ColumnCount);
             if (popup.ImageSize.Width > 0 && popup.ImageSize.Height > 0) menu.ImageScalingSize = popup.ImageSize;
             foreach (GalleryItemGroup group in popup.Groups)
             {
                 if (popup.ShowGroupCaption && !string.IsNullOrEmpty(group.Caption))
-                    menu.Items.Add(new ToolStripLabel(group.Caption) { Font = new Font(menu.Font, FontStyle.Bold) });
+                {
+                    ToolStripLabel caption = new ToolStripLabel(group.Caption) { Font = new Font(menu.Font, FontStyle.Bold) };
+                    menu.Items.Add(caption);
+                    table.SetColumnSpan(caption, table.ColumnCount);
+                }
                 foreach (GalleryItem galleryItem in group.Items)
                 {
                     GalleryItem g = galleryItem;
-                    ToolStripMenuItem entry = new ToolStripMenuItem(popup.ShowItemText ? g.Caption : "", g.Image);
+                    ToolStripButton entry = new ToolStripButton(popup.ShowItemText ? g.Caption : "", g.Image) { ImageAlign = ContentAlignment.MiddleLeft, TextAlign = ContentAlignment.MiddleLeft };
                     entry.Click += delegate { item.RaiseGalleryItemClick(g); };
                     menu.Items.Add(entry);
                 }

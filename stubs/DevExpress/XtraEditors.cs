@@ -226,10 +226,20 @@ namespace DevExpress.XtraEditors
 
     public class SimpleButton : Button { }
 
+    // Sized to its text unless AutoSizeMode is None.
     public class LabelControl : Label
     {
+        private LabelAutoSizeMode _autoSizeMode;
+
+        public LabelControl() { AutoSize = true; }
+
         public AppearanceObject Appearance { get; } = new AppearanceObject();
-        public LabelAutoSizeMode AutoSizeMode { get; set; }
+
+        public LabelAutoSizeMode AutoSizeMode
+        {
+            get { return _autoSizeMode; }
+            set { _autoSizeMode = value; AutoSize = value != LabelAutoSizeMode.None; }
+        }
     }
 
     public class SplitterControl : Splitter { }

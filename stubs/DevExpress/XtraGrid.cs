@@ -9,6 +9,7 @@ using System.ComponentModel;
 using System.Data;
 using System.Drawing;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using DevExpress.Data;
 using DevExpress.Utils;
@@ -292,6 +293,16 @@ namespace DevExpress.XtraGrid
             DataGrid.CurrentCellChanged += OnCurrentCellChanged;
             DataGrid.DoubleClick += delegate { if (View != null) View.RaiseDoubleClick(); };
             DataGrid.DataError += delegate(object s, DataGridViewDataErrorEventArgs e) { e.ThrowException = false; };
+            // When a BindingSource gets a new list, Mono's CurrencyManager keeps its old position
+            // and its DataGridView, refilled after clearing its rows, moves to that row. A position
+            // past the end of a shorter list is put on its last row here; setting Position would
+            // first end the edit of the row that is no longer there.
+            DataGrid.RowsRemoved += delegate
+            {
+                BindingSource bs = _dataSource as BindingSource;
+                if (bs != null && bs.Position >= bs.Count)
+                    typeof(CurrencyManager).GetField("listposition", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(bs.CurrencyManager, bs.Count - 1);
+            };
             Controls.Add(DataGrid);
         }
 

@@ -513,9 +513,11 @@ namespace DevExpress.XtraScheduler
                     _cells.Add(new Cell { Bounds = new Rectangle(left + i * colWidth, y, colWidth, top + rowHeight - y), Resource = resource, Day = days[n] });
                     foreach (Appointment a in appointments.Where(a => day.Overlaps(a.Start, a.End) && Shows(resource, a)).OrderBy(a => a.Start))
                     {
-                        if (y + BoxHeight > top + rowHeight) break;
-                        elements.Add(Box(a, resource, new Rectangle(left + i * colWidth + 2, y, colWidth - 4, BoxHeight)));
-                        y += BoxHeight + 2;
+                        // A box is lowered to the room left in the cell, down to one line of text.
+                        int height = Math.Min(BoxHeight, top + rowHeight - y);
+                        if (height < Font.Height) break;
+                        elements.Add(Box(a, resource, new Rectangle(left + i * colWidth + 2, y, colWidth - 4, height)));
+                        y += height + 2;
                     }
                 }
             }
@@ -735,7 +737,8 @@ namespace DevExpress.XtraScheduler
             using (Pen p = new Pen(selected ? Color.Black : Color.Gray, selected ? 2 : 1))
                 g.DrawRectangle(p, box.Bounds.X, box.Bounds.Y, box.Bounds.Width - 1, box.Bounds.Height - 1);
             string time = a.AllDay ? "" : a.Start.ToString("HH:mm") + "-" + a.End.ToString("HH:mm") + " ";
-            string text = time + a.Subject + (string.IsNullOrEmpty(description) ? "" : " - " + description.Replace(Environment.NewLine, " "));
+            string shown = (description ?? "").Replace(Environment.NewLine, " ").Trim();
+            string text = time + a.Subject + (shown.Length == 0 ? "" : " - " + shown);
             Rectangle r = new Rectangle(box.Bounds.X + 7, box.Bounds.Y, box.Bounds.Width - 9, box.Bounds.Height);
             TextRenderer.DrawText(g, text, Font, r, Color.Black, TextFormatFlags.VerticalCenter | TextFormatFlags.EndEllipsis | TextFormatFlags.SingleLine);
         }
@@ -939,6 +942,10 @@ namespace DevExpress.XtraScheduler
     {
         private SchedulerControl _scheduler;
         private bool _syncing;
+
+        // Mono draws a day name or number only where a whole line of the font fits into its cell,
+        // which is a font height high less a pixel; the default 8.25 pt font does not fit, 8 pt does.
+        public DateNavigator() { Font = new Font(Font.FontFamily, 8f); }
 
         public DateTime? HotDate { get; set; }
 
