@@ -144,6 +144,20 @@ namespace ZenmeTix.Termina.Tests
             da.DeleteSelectList(id);
             Assert.Equal(0, da.LoadSelectListByID("ScheduleGroup").Rows.Count);
         }
+
+        [Fact]
+        public void ListsComeInTheOrderTheirEntriesWereMade()
+        {
+            SelectListDA da = new SelectListDA();
+            DataTable states = da.LoadSelectListByID("ScheduleState");
+            da.DeleteSelectList(Convert.ToInt32(states.Rows[0]["SELID"]));
+            Assert.Equal(states.Rows.Count - 1, da.LoadSelectListByID("ScheduleState").Rows.Count);
+            da.InsertSelectList(new SelectListBE { AREAID = "ScheduleState", TEXT = "Reserviert", VALUE1 = "-1", VALUE2 = "" });
+
+            DataTable loaded = da.LoadSelectListByID("ScheduleState");
+            Assert.Equal("Reserviert", loaded.Rows[loaded.Rows.Count - 1]["TEXT"].ToString());
+            Assert.Equal(loaded.Rows.Cast<DataRow>().Select(r => Convert.ToInt32(r["SELID"])).OrderBy(i => i), loaded.Rows.Cast<DataRow>().Select(r => Convert.ToInt32(r["SELID"])));
+        }
     }
 
     public class OptionalDATests : TestDb

@@ -16,6 +16,7 @@ namespace ZenmeTix.Termina.Tests
     /// </summary>
     public class SchedulerTests : TestDb
     {
+        private readonly SystemSettingsBE _settings;
         private readonly MainForm _main;
         private readonly Scheduler _scheduler;
         private readonly SchedulerStorage _storage;
@@ -24,10 +25,10 @@ namespace ZenmeTix.Termina.Tests
         {
             TestDb.Execute("UPDATE SYSTEM SET INFO = '1'");
             new RessourceDA().InsertRessource(new RessourceBE { LABEL = "Anna", COLOR = "-1", PICTURE = "" });
-            SystemSettingsBE settings = SystemDA.FillDefaultSettings(new SystemSettingsBE());
-            settings.SetGenerell.WarnOnDelete = 0;
+            _settings = SystemDA.FillDefaultSettings(new SystemSettingsBE());
+            _settings.SetGenerell.WarnOnDelete = 0;
             _main = new MainForm();
-            _scheduler = new Scheduler(_main, settings);
+            _scheduler = new Scheduler(_main, _settings);
             _scheduler.InitScheduler();
             _storage = _scheduler.schedulerStorage1;
         }
@@ -67,6 +68,7 @@ namespace ZenmeTix.Termina.Tests
                 new ScheduleItemsDA().InsertScheduleItem(new ScheduleItemBE { SUBJECT = "Item " + i, STARTDATE = new DateTime(2026, 12, 14, 9 + i, 0, 0), ENDDATE = new DateTime(2026, 12, 14, 10 + i, 0, 0), RESID = 1, DESCRIPTION = "", LOCATION = "", RECCURENCEINFO = "" });
             _scheduler.MainPanel.Parent = _main.tabPageScheduler;
             _main.Show();
+            _scheduler.CheckExportButtons();
             _scheduler.tbcSchedule.SelectedTabPage = _scheduler.tpScheduleList;
             _scheduler.GetType().GetMethod("btnRefreshData_ItemClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(_scheduler, new object[] { null, null });
             DataGridView grid = _scheduler.tpScheduleList.Controls.OfType<Control>().SelectMany(c => c.Controls.OfType<DataGridView>()).Single();
@@ -76,7 +78,19 @@ namespace ZenmeTix.Termina.Tests
             Assert.Equal(2, Count("1 = 1"));
             Assert.Equal(2, grid.Rows.Count);
             Assert.Equal(1, grid.CurrentRow.Index);
+            Assert.True(_scheduler.btnPlanungBearbeiten.Enabled && _scheduler.btnPlanungLoeschen.Enabled);
             _main.Hide();
+        }
+
+        [Fact]
+        public void MonthWeekendOptionsAreAppliedAndStored()
+        {
+            Assert.True(_scheduler.btnWochenendeMonat.Checked && _scheduler.scScheduler.Views.MonthView.ShowWeekend);
+            Assert.False(_scheduler.btnVerkuerztesWochenendeMonat.Checked || _scheduler.scScheduler.Views.MonthView.CompressWeekend);
+
+            _scheduler.scScheduler.Views.MonthView.ShowWeekend = false;
+            _scheduler.btnMonat_ItemClick(null, null);
+            Assert.False(_settings.SetSchedule.ActiveScheduleMonth.Weekend);
         }
 
         [Fact]

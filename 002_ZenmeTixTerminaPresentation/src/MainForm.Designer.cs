@@ -624,6 +624,7 @@ namespace ZenmeTix.Termina.Presentation
             this.Controls.Add(this.ribbonStatusBar1);
             this.Controls.Add(this.rbcMain);
             this.Name = "MainForm";
+            this.StartPosition = System.Windows.Forms.FormStartPosition.Manual;
             this.Ribbon = this.rbcMain;
             this.StatusBar = this.ribbonStatusBar1;
             this.Activated += new System.EventHandler(this.MainForm_Activated);

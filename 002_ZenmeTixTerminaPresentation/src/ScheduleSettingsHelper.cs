@@ -299,6 +299,14 @@ namespace ZenmeTix.Termina.Presentation
             _schedulerForm.scScheduler.Views.MonthView.WeekCount = _systemSettingsBE.SetSchedule.ActiveScheduleMonth.NumberWeeks;
             _schedulerForm.btnAnzahlWochenMonat.EditValue=_systemSettingsBE.SetSchedule.ActiveScheduleMonth.NumberWeeks;
 
+            //Wochenende
+            _schedulerForm.scScheduler.Views.MonthView.ShowWeekend = _systemSettingsBE.SetSchedule.ActiveScheduleMonth.Weekend;
+            _schedulerForm.btnWochenendeMonat.Checked = _systemSettingsBE.SetSchedule.ActiveScheduleMonth.Weekend;
+
+            //Verkürztes Wochenende
+            _schedulerForm.scScheduler.Views.MonthView.CompressWeekend = _systemSettingsBE.SetSchedule.ActiveScheduleMonth.ShortWeekend;
+            _schedulerForm.btnVerkuerztesWochenendeMonat.Checked = _systemSettingsBE.SetSchedule.ActiveScheduleMonth.ShortWeekend;
+
             #endregion
 
             #region Timeline
@@ -545,6 +553,8 @@ namespace ZenmeTix.Termina.Presentation
             _systemSettingsBE.SetSchedule.ActiveScheduleMonth.Navigator = _schedulerForm.scScheduler.Views.MonthView.NavigationButtonVisibility == NavigationButtonVisibility.Always ? true : false ;
             _systemSettingsBE.SetSchedule.ActiveScheduleMonth.NumberRessources = _schedulerForm.scScheduler.Views.MonthView.ResourcesPerPage;
             _systemSettingsBE.SetSchedule.ActiveScheduleMonth.NumberWeeks = _schedulerForm.scScheduler.Views.MonthView.WeekCount;
+            _systemSettingsBE.SetSchedule.ActiveScheduleMonth.Weekend = _schedulerForm.scScheduler.Views.MonthView.ShowWeekend;
+            _systemSettingsBE.SetSchedule.ActiveScheduleMonth.ShortWeekend = _schedulerForm.scScheduler.Views.MonthView.CompressWeekend;
             
             #endregion
             

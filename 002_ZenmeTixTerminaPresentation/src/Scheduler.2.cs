@@ -168,9 +168,8 @@ namespace ZenmeTix.Termina.Presentation
             // flag while it was open. Closing it without changes does nothing.
             if (!blnTagPopupChanged) return;
 
-            // Applying the day options also switches to the day view. Unlike the other popups,
-            // this one saves the user settings directly and does not call a view button handler.
-            scScheduler.ActiveViewType = SchedulerViewType.Day;
+            // Like the other popups, the day options are applied and then the view button's
+            // handler switches to the day view and saves the user settings.
             scScheduler.Views.DayView.ShowWorkTimeOnly = btnNurArbeitszeitTag.Checked;
             scScheduler.Views.DayView.DateTimeScrollbarVisible = btnDatumZeitRollbalkenTag.Checked;
             scScheduler.Views.DayView.TimeRulers[0].Visible = btnZeitleisteTag.Checked;
@@ -181,7 +180,7 @@ namespace ZenmeTix.Termina.Presentation
                                                                        ? NavigationButtonVisibility.Always
                                                                        : NavigationButtonVisibility.Never;
             scScheduler.Views.DayView.ShowDayHeaders = btnTagTag.Checked;
-            _scheduleSettingsHelper.SaveUserSettings(_systemSettingsBE);
+            btnTag_ItemClick(sender, null);
 
             blnTagPopupChanged = false;
         }

@@ -252,9 +252,8 @@ namespace ZenmeTix.Termina.Presentation
         private void scScheduler_InitAppointmentDisplayText(object sender, AppointmentDisplayTextEventArgs e)
         {
             string tmpDesc = e.Description;
-            // The description is appended to itself after a line break, so "Meeting" becomes
-            // "Meeting", a newline, and "Meeting" again.
-            e.Description = e.Description + string.Format("{0}{1}", Environment.NewLine, tmpDesc);
+            // The description is shown once, after a line break.
+            e.Description = string.Format("{0}{1}", Environment.NewLine, tmpDesc);
         }
 
         #region GridSchedule
@@ -361,6 +360,11 @@ namespace ZenmeTix.Termina.Presentation
 
         private void grdScheduleView_FocusedRowChanged(object sender, DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventArgs e)
         {
+            // Delete and edit need a focused row in the list.
+            bool focused = this.grdScheduleView.GetDataRow(this.grdScheduleView.FocusedRowHandle) != null;
+            this.btnPlanungLoeschen.Enabled = focused;
+            this.btnPlanungBearbeiten.Enabled = focused;
+            this.fMainform.rbcMain.Refresh();
         }
 
         public ScheduleItemBE CreateNewAppointmentObject(Appointment appointment)

@@ -248,9 +248,17 @@ namespace DevExpress.XtraBars
             {
                 if (e.Cancel) control.BeginInvoke(new MethodInvoker(delegate { if (!menu.IsDisposed && !menu.Visible) menu.Show(control, location); }));
             };
-            // CloseUp comes after the click that closed the menu has been handled.
+            // CloseUp comes after the click that closed the menu has been handled. A number typed
+            // into a spin editor is taken first, as when the editor is left (reading Value does so).
             menu.Closed += delegate
             {
+                foreach (ToolStripItem entry in menu.Items)
+                {
+                    ToolStripControlHost host = entry as ToolStripControlHost;
+                    if (host != null)
+                        foreach (Control c in host.Control.Controls)
+                            if (c is NumericUpDown) _ = ((NumericUpDown)c).Value;
+                }
                 control.BeginInvoke(new MethodInvoker(delegate { CloseUp?.Invoke(this, EventArgs.Empty); }));
                 BarControls.DisposeLater(control, new Component[] { menu });
             };

@@ -103,8 +103,10 @@ namespace ZenmeTix.Termina.DataAdapter
                 cn.Close();
             }
             // When the query fails, Tables[0] throws here because the DataSet is still empty. When
-            // no row has this area id, an empty table is returned.
-            return ds.Tables[0];
+            // no row has this area id, an empty table is returned. Appointments keep an entry as
+            // its position in its list, so the rows come in the order the entries were made.
+            ds.Tables[0].DefaultView.Sort = "SELID";
+            return ds.Tables[0].DefaultView.ToTable();
         }
 
 
