@@ -156,7 +156,8 @@ namespace ZenmeTix.Termina.Tests
 
             DataTable loaded = da.LoadSelectListByID("ScheduleState");
             Assert.Equal("Reserviert", loaded.Rows[loaded.Rows.Count - 1]["TEXT"].ToString());
-            Assert.Equal(loaded.Rows.Cast<DataRow>().Select(r => Convert.ToInt32(r["SELID"])).OrderBy(i => i), loaded.Rows.Cast<DataRow>().Select(r => Convert.ToInt32(r["SELID"])));
+            int[] ids = loaded.Rows.Cast<DataRow>().Select(r => Convert.ToInt32(r["SELID"])).ToArray();
+            Assert.Equal(ids.OrderBy(i => i), ids);
         }
     }
 
