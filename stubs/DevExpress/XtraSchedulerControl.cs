@@ -214,8 +214,8 @@ namespace DevExpress.XtraScheduler
             Views = new SchedulerViewRepository(this);
             _scroll.ValueChanged += delegate
             {
-                if (_scrolling || !TimeView) return;
-                _topTime = _rangeStart + TimeSpan.FromMinutes(_scroll.Value * ((DayView)ActiveView).TimeScale.TotalMinutes);
+                if (_scrolling) return;
+                if (TimeView) _topTime = _rangeStart + TimeSpan.FromMinutes(_scroll.Value * ((DayView)ActiveView).TimeScale.TotalMinutes); else _topRow = _scroll.Value;
                 Relayout();
             };
         }
@@ -223,8 +223,8 @@ namespace DevExpress.XtraScheduler
         protected override void OnMouseWheel(MouseEventArgs e)
         {
             base.OnMouseWheel(e);
-            if (TimeView && _scroll.Enabled)
-                _scroll.Value = Math.Max(0, Math.Min(_scroll.Maximum - _scroll.LargeChange + 1, _scroll.Value - Math.Sign(e.Delta) * 3));
+            if (_scroll.Visible && _scroll.Enabled)
+                _scroll.Value = Math.Max(0, Math.Min(_scroll.Maximum - _scroll.LargeChange + 1, _scroll.Value - Math.Sign(e.Delta) * (TimeView ? 3 : 1)));
         }
 
         public BorderStyles BorderStyle { get; set; }
@@ -443,11 +443,13 @@ namespace DevExpress.XtraScheduler
             internal Rectangle Bounds;
             internal Resource Resource;
             internal DateTime Day;
+            internal int More;  // appointments of the day that don't fit in the cell
         }
 
         private readonly List<Cell> _cells = new List<Cell>();
         private readonly VScrollBar _scroll = new VScrollBar { Dock = DockStyle.Right, Visible = false };
         private TimeSpan _topTime = TimeSpan.FromHours(8);
+        private int _topRow;
         private TimeSpan _rangeStart, _rangeEnd;
         private int _timeTop, _slotHeight, _areaTop;
         private bool _scrolling;
@@ -462,7 +464,7 @@ namespace DevExpress.XtraScheduler
             elements.Clear();
             _cells.Clear();
             if (_scroll.Parent != this) Controls.Add(_scroll);
-            if (_scroll.Visible != TimeView) _scroll.Visible = TimeView;
+            if (TimeView && !_scroll.Visible) _scroll.Visible = true;
             if (TimeView) LayoutTimeView(elements); else LayoutTable(elements);
             _layoutValid = true;
         }
@@ -485,8 +487,19 @@ namespace DevExpress.XtraScheduler
             int perRow = month ? Math.Min(days.Count, Views.MonthView.ShowWeekend ? 7 : 5) : days.Count;
             int weeks = (days.Count + perRow - 1) / perRow;
             int left = grouped ? ResourceHeaderWidth : 0;
-            int colWidth = Math.Max(1, (ClientSize.Width - left) / perRow);
-            int rowHeight = Math.Max(BoxHeight + CellHeaderHeight, (ClientSize.Height - DayHeaderHeight) / (rows.Count * weeks));
+            int minHeight = BoxHeight + CellHeaderHeight, total = rows.Count * weeks;
+            // Rows that don't fit at their least height are scrolled by the bar at the right.
+            bool scroll = total > (ClientSize.Height - DayHeaderHeight) / minHeight;
+            _scroll.Visible = _scroll.Enabled = scroll;
+            int colWidth = Math.Max(1, (ClientSize.Width - left - (scroll ? _scroll.Width : 0)) / perRow);
+            int rowHeight = Math.Max(minHeight, (ClientSize.Height - DayHeaderHeight) / total);
+            int visibleRows = Math.Max(1, (ClientSize.Height - DayHeaderHeight) / rowHeight);
+            _topRow = Math.Max(0, Math.Min(total - visibleRows, _topRow));
+            _scrolling = true;
+            _scroll.Maximum = total - 1;
+            _scroll.LargeChange = visibleRows;
+            _scroll.Value = _topRow;
+            _scrolling = false;
             for (int i = 0; i < perRow; i++)
                 elements.Add(new SchedulerHeader
                 {
@@ -498,11 +511,12 @@ namespace DevExpress.XtraScheduler
             for (int r = 0; r < rows.Count; r++)
             {
                 Resource resource = rows[r];
-                int blockTop = DayHeaderHeight + r * weeks * rowHeight;
-                if (grouped) elements.Add(RowHeader(resource, new Rectangle(0, blockTop, left, weeks * rowHeight), days[0]));
+                int blockTop = DayHeaderHeight + (r * weeks - _topRow) * rowHeight, headerTop = Math.Max(DayHeaderHeight, blockTop);
+                if (grouped && blockTop + weeks * rowHeight > headerTop) elements.Add(RowHeader(resource, new Rectangle(0, headerTop, left, blockTop + weeks * rowHeight - headerTop), days[0]));
                 for (int n = 0; n < days.Count; n++)
                 {
                     int i = n % perRow, top = blockTop + n / perRow * rowHeight;
+                    if (top < DayHeaderHeight) continue;
                     TimeInterval day = new TimeInterval(days[n], days[n].AddDays(1));
                     int y = top + 2;
                     if (grouped || month)
@@ -510,13 +524,15 @@ namespace DevExpress.XtraScheduler
                         elements.Add(DayHeader(resource, new Rectangle(left + i * colWidth, top, colWidth, CellHeaderHeight), days[n], "ddd dd.MM."));
                         y += CellHeaderHeight;
                     }
-                    _cells.Add(new Cell { Bounds = new Rectangle(left + i * colWidth, y, colWidth, top + rowHeight - y), Resource = resource, Day = days[n] });
-                    foreach (Appointment a in appointments.Where(a => day.Overlaps(a.Start, a.End) && Shows(resource, a)).OrderBy(a => a.Start))
+                    Cell cell = new Cell { Bounds = new Rectangle(left + i * colWidth, y, colWidth, top + rowHeight - y), Resource = resource, Day = days[n] };
+                    _cells.Add(cell);
+                    List<Appointment> inDay = appointments.Where(a => day.Overlaps(a.Start, a.End) && Shows(resource, a)).OrderBy(a => a.Start).ToList();
+                    for (int k = 0; k < inDay.Count; k++)
                     {
                         // A box is lowered to the room left in the cell, down to one line of text.
                         int height = Math.Min(BoxHeight, top + rowHeight - y);
-                        if (height < Font.Height) break;
-                        elements.Add(Box(a, resource, new Rectangle(left + i * colWidth + 2, y, colWidth - 4, height)));
+                        if (height < Font.Height) { cell.More = inDay.Count - k; break; }
+                        elements.Add(Box(inDay[k], resource, new Rectangle(left + i * colWidth + 2, y, colWidth - 4, height)));
                         y += height + 2;
                     }
                 }
@@ -674,6 +690,16 @@ namespace DevExpress.XtraScheduler
                     InitAppointmentDisplayText?.Invoke(this, text);
                     DrawAppointment(g, box, text.Description);
                 }
+            }
+            // A cell that can't hold all its appointments tells how many more it has in its lower right corner.
+            foreach (Cell cell in _cells.Where(c => c.More > 0))
+            {
+                string more = "+" + cell.More;
+                Size size = TextRenderer.MeasureText(more, Font);
+                Rectangle r = new Rectangle(cell.Bounds.Right - size.Width - 3, cell.Bounds.Bottom - size.Height - 1, size.Width, size.Height);
+                g.FillRectangle(Brushes.White, r);
+                g.DrawRectangle(Pens.Gray, r);
+                TextRenderer.DrawText(g, more, Font, r, Color.Black);
             }
         }
 
