@@ -487,19 +487,13 @@ namespace DevExpress.XtraScheduler
             int perRow = month ? Math.Min(days.Count, Views.MonthView.ShowWeekend ? 7 : 5) : days.Count;
             int weeks = (days.Count + perRow - 1) / perRow;
             int left = grouped ? ResourceHeaderWidth : 0;
-            int minHeight = BoxHeight + CellHeaderHeight, total = rows.Count * weeks;
+            int area = ClientSize.Height - DayHeaderHeight, minHeight = BoxHeight + CellHeaderHeight, total = rows.Count * weeks;
             // Rows that don't fit at their least height are scrolled by the bar at the right.
-            bool scroll = total > (ClientSize.Height - DayHeaderHeight) / minHeight;
-            _scroll.Visible = _scroll.Enabled = scroll;
+            bool scroll = total > area / minHeight;
+            _scroll.Visible = scroll;
             int colWidth = Math.Max(1, (ClientSize.Width - left - (scroll ? _scroll.Width : 0)) / perRow);
-            int rowHeight = Math.Max(minHeight, (ClientSize.Height - DayHeaderHeight) / total);
-            int visibleRows = Math.Max(1, (ClientSize.Height - DayHeaderHeight) / rowHeight);
-            _topRow = Math.Max(0, Math.Min(total - visibleRows, _topRow));
-            _scrolling = true;
-            _scroll.Maximum = total - 1;
-            _scroll.LargeChange = visibleRows;
-            _scroll.Value = _topRow;
-            _scrolling = false;
+            int rowHeight = Math.Max(minHeight, area / total);
+            _topRow = SetScroll(total, Math.Max(1, area / rowHeight), _topRow);
             for (int i = 0; i < perRow; i++)
                 elements.Add(new SchedulerHeader
                 {
@@ -575,13 +569,7 @@ namespace DevExpress.XtraScheduler
             int allDay = view.ShowAllDayArea ? Math.Max(1, allDayRows) * (BoxHeight + 2) + 4 : 0;
             _timeTop = _areaTop = y + dayHeaders + allDay;
             int visibleSlots = Math.Max(1, (ClientSize.Height - _timeTop) / _slotHeight);
-            int topSlot = Math.Max(0, Math.Min(slots - visibleSlots, (int)((_topTime - _rangeStart).TotalMinutes / scale)));
-            _scroll.Maximum = Math.Max(0, slots - 1);
-            _scroll.LargeChange = Math.Min(slots, visibleSlots);
-            _scroll.Enabled = slots > visibleSlots;
-            _scrolling = true;
-            if (_scroll.Value != topSlot) _scroll.Value = topSlot;
-            _scrolling = false;
+            int topSlot = SetScroll(slots, visibleSlots, (int)((_topTime - _rangeStart).TotalMinutes / scale));
             _timeTop -= topSlot * _slotHeight;
 
             for (int r = 0; r < resources.Count; r++)
@@ -618,6 +606,21 @@ namespace DevExpress.XtraScheduler
                         if (bounds.Height > 0) elements.Add(Box(a, resource, bounds));
                     }
                 }
+        }
+
+        // Sets the bar to count rows (or slots) of which visible show at once, the first shown as
+        // near top as fits, and returns that first one. The bar's own moves while it is set (Mono
+        // moves its value when the maximum gets lower) don't scroll the view.
+        private int SetScroll(int count, int visible, int top)
+        {
+            top = Math.Max(0, Math.Min(count - visible, top));
+            _scrolling = true;
+            _scroll.Maximum = Math.Max(0, count - 1);
+            _scroll.LargeChange = Math.Min(count, visible);
+            _scroll.Enabled = count > visible;
+            if (_scroll.Value != top) _scroll.Value = top;
+            _scrolling = false;
+            return top;
         }
 
         private int YOf(DateTime day, DateTime time)
