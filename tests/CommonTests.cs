@@ -10,22 +10,24 @@ namespace ZenmeTix.Termina.Tests
     public class XMLUtilityTests
     {
         [Fact]
-        public void DatasetBecomesFieldsWithoutTheLastColumn()
+        public void DatasetBecomesOneFieldPerCell()
         {
             DataSet ds = new DataSet();
             DataTable dt = ds.Tables.Add("T");
             dt.Columns.Add("A", typeof(string));
             dt.Columns.Add("B", typeof(int));
             dt.Columns.Add("C", typeof(string));
-            dt.Rows.Add("x", 1, "skipped");
-            dt.Rows.Add(DBNull.Value, 2, "skipped");
+            dt.Rows.Add("x", 1, "last");
+            dt.Rows.Add(DBNull.Value, 2, "end");
 
             XmlDocument doc = XMLUtility.createXMLFromDataset(ds, "T");
             XmlNodeList fields = doc.SelectNodes("/dataroot/table/field");
-            Assert.Equal(4, fields.Count);
+            Assert.Equal(6, fields.Count);
             Assert.Equal("B", fields[1]["name"].InnerText);
             Assert.Equal("System.Int32", fields[1]["type"].InnerText);
-            Assert.Equal("", fields[2]["value"].InnerText);
+            Assert.Equal("last", fields[2]["value"].InnerText);
+            Assert.Equal("", fields[3]["value"].InnerText);
+            Assert.Equal("end", fields[5]["value"].InnerText);
         }
 
         [Fact]

@@ -36,13 +36,22 @@ namespace ZenmeTix.Termina.Tests
         }
 
         [Fact]
-        public void UnknownIdKeepsTheEarlierLoad()
+        public void EachLoadGivesItsOwnRessource()
         {
+            string picture = System.IO.Path.Combine(System.IO.Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".png");
+            new System.Drawing.Bitmap(2, 2).Save(picture, System.Drawing.Imaging.ImageFormat.Png);
             RessourceDA da = new RessourceDA();
-            da.InsertRessource(new RessourceBE { LABEL = "Anna", COLOR = "", PICTURE = "" });
-            string id = da.LoadAll().Rows[0]["RESID"].ToString();
-            Assert.Equal("Anna", da.LoadRessourceByID(id).LABEL);
-            Assert.Equal("Anna", da.LoadRessourceByID("no such id").LABEL);
+            da.InsertRessource(new RessourceBE { LABEL = "Anna", COLOR = "", PICTURE = picture });
+            da.InsertRessource(new RessourceBE { LABEL = "Ben", COLOR = "", PICTURE = "" });
+            DataRow[] rows = da.LoadAll().Rows.Cast<DataRow>().OrderBy(r => r["LABEL"]).ToArray();
+
+            RessourceBE anna = da.LoadRessourceByID(rows[0]["RESID"].ToString());
+            RessourceBE ben = da.LoadRessourceByID(rows[1]["RESID"].ToString());
+            Assert.Equal("Anna", anna.LABEL);
+            Assert.NotNull(anna.IMAGE);
+            Assert.Equal("Ben", ben.LABEL);
+            Assert.Null(ben.IMAGE);
+            Assert.Null(da.LoadRessourceByID("no such id").LABEL);
         }
     }
 
@@ -91,6 +100,24 @@ namespace ZenmeTix.Termina.Tests
             Assert.Equal(1, da.GetCoC());
             da.DeleteScheduleItemsOfRessource(res + 100);
             Assert.Equal(0, da.GetCoC());
+        }
+
+        [Fact]
+        public void FailedStatementsAreNotReportedAsDone()
+        {
+            ScheduleItemsDA da = new ScheduleItemsDA();
+            string id = da.InsertScheduleItem(Item(1, "Meeting"));
+            ScheduleItemBE changed = Item(1, new string('x', 300));
+            changed.SCHEDITEMID = id;
+            Assert.False(TestDb.AfterErrorReport(() => da.UpdateScheduleItem(changed)));
+
+            for (int i = 1; i < 30; i++)
+                da.InsertScheduleItem(Item(1, "Item " + i));
+            Assert.Null(TestDb.AfterErrorReport(() => da.InsertScheduleItem(Item(1, "Item 30"))));
+
+            TestDb.Execute("DROP TABLE SCHEDULEITEMS");
+            Assert.Equal(0, TestDb.AfterErrorReport(() => da.LoadAll()).Rows.Count);
+            Assert.False(TestDb.AfterErrorReport(() => da.DeleteScheduleItem(id)));
         }
 
         [Fact]
@@ -146,6 +173,20 @@ namespace ZenmeTix.Termina.Tests
         }
 
         [Fact]
+        public void MissingEntriesAndFailedLoadsGiveEmptyResults()
+        {
+            SelectListDA da = new SelectListDA();
+            int id = Convert.ToInt32(da.LoadSelectListByID("ScheduleState").Rows[0]["SELID"]);
+            SelectListBE free = da.LoadSingleSelectListByID(id);
+            Assert.Null(da.LoadSingleSelectListByID(id + 1000).TEXT);
+            Assert.Equal("Free", free.TEXT);
+
+            TestDb.Execute("DROP TABLE SELECTLISTS");
+            Assert.Equal(0, TestDb.AfterErrorReport(() => da.LoadAll()).Rows.Count);
+            Assert.Equal(0, TestDb.AfterErrorReport(() => da.LoadSelectListByID("ScheduleState")).Rows.Count);
+        }
+
+        [Fact]
         public void ListsComeInTheOrderTheirEntriesWereMade()
         {
             SelectListDA da = new SelectListDA();
@@ -181,6 +222,20 @@ namespace ZenmeTix.Termina.Tests
 
             da.DeleteOptional(id);
             Assert.Equal(0, da.LoadOptionalByID(id).Rows.Count);
+        }
+
+        [Fact]
+        public void FailedStatementsAreNotReportedAsDone()
+        {
+            OptionalDA da = new OptionalDA();
+            Assert.False(TestDb.AfterErrorReport(() => da.InsertOptional(new OptionalBE { TEXT1 = new string('x', 300) })));
+            da.InsertOptional(new OptionalBE { TEXT1 = "one" });
+            string id = da.LoadAll().Rows[0]["OPTID"].ToString();
+            Assert.False(TestDb.AfterErrorReport(() => da.UpdateOptional(new OptionalBE { OPTID = id, TEXT1 = new string('x', 300) })));
+
+            TestDb.Execute("DROP TABLE OPTIONAL");
+            Assert.Equal(0, TestDb.AfterErrorReport(() => da.LoadAll()).Rows.Count);
+            Assert.Equal(0, TestDb.AfterErrorReport(() => da.LoadOptionalByID(id)).Rows.Count);
         }
     }
 

@@ -53,6 +53,8 @@ namespace ZenmeTix.Termina.Tests
             s.SetGenerell.SizeWidth = 1024;
             s.SetGenerell.WindowState = 2;
             s.SetSchedule.ActiveScheduleGlobal.LastView = 3;
+            s.SetSchedule.ActiveScheduleGlobal.LastTimeIntervall = 2;
+            s.SetSchedule.ActiveScheduleGlobal.LastScheduleItemType = 4;
             s.SetSchedule.ActiveScheduleMonth.NumberWeeks = 6;
             s.SetSchedule.ActiveSchedulePrint.SchedulePrintWeek.PrintGlobal.RessourcesPerPage = 3;
             new SystemDA().UpdateGlobalSettings(s);
@@ -63,6 +65,8 @@ namespace ZenmeTix.Termina.Tests
             Assert.Equal(1024, r.SetGenerell.SizeWidth);
             Assert.Equal(2, r.SetGenerell.WindowState);
             Assert.Equal(3, r.SetSchedule.ActiveScheduleGlobal.LastView);
+            Assert.Equal(2, r.SetSchedule.ActiveScheduleGlobal.LastTimeIntervall);
+            Assert.Equal(4, r.SetSchedule.ActiveScheduleGlobal.LastScheduleItemType);
             Assert.Equal(6, r.SetSchedule.ActiveScheduleMonth.NumberWeeks);
             Assert.Equal(3, r.SetSchedule.ActiveSchedulePrint.SchedulePrintWeek.PrintGlobal.RessourcesPerPage);
         }

@@ -2,6 +2,7 @@ using System;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
+using System.Windows.Forms;
 using FirebirdSql.Data.FirebirdClient;
 using FirebirdSql.Data.Isql;
 using Xunit;
@@ -46,6 +47,34 @@ namespace ZenmeTix.Termina.Tests
             {
                 cn.Open();
                 return new FbCommand(sql, cn).ExecuteScalar();
+            }
+        }
+
+        /// <summary>
+        /// Runs a call whose database error goes to Common.HandleDatabaseError: the handler's
+        /// messages are closed and its error report gets no valid address, the one answer after
+        /// which the handler comes back to the failed call.
+        /// </summary>
+        public static T AfterErrorReport<T>(Func<T> call)
+        {
+            using (Timer timer = new Timer { Interval = 200 })
+            {
+                timer.Tick += (s, e) =>
+                {
+                    foreach (Form form in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToArray())
+                    {
+                        ErrorMail report = form as ErrorMail;
+                        if (report == null)
+                            form.Close();
+                        else
+                        {
+                            report.txtMail.Text = "no address";
+                            report.DialogResult = DialogResult.OK;
+                        }
+                    }
+                };
+                timer.Start();
+                return call();
             }
         }
 

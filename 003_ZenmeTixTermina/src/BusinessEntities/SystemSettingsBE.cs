@@ -218,6 +218,7 @@ namespace ZenmeTix.Termina.BusinessEntities
 			{
 				internal int m_LastScheduleItemType = 0;
 				private int iLastView = 0;
+				private int iLastTimeIntervall = 0;
 				private int iLastScheduleItemType = 0;
 				private int iLastScheduleItemStatus = 0;
 				/// <summary>
@@ -237,15 +238,10 @@ namespace ZenmeTix.Termina.BusinessEntities
 					set { iLastView = value; }
 				}
 
-				/// <summary>
-				/// This property has no field of its own. It reads and writes LastScheduleItemType,
-				/// so setting either one changes both. For example, setting LastTimeIntervall = 3
-				/// makes LastScheduleItemType return 3.
-				/// </summary>
 				public int LastTimeIntervall
 				{
-					get { return LastScheduleItemType; }
-					set { LastScheduleItemType = value; }
+					get { return iLastTimeIntervall; }
+					set { iLastTimeIntervall = value; }
 				}
 
 				public int LastScheduleItemType

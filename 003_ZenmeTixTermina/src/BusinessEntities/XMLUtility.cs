@@ -39,7 +39,7 @@ namespace ZenmeTix.Termina.BusinessEntities
             XmlDocument doc = createDoc();
 
             // Layout: dataroot/table holds one field element per cell, each with name, type and
-            // value children; rows are not grouped, so a 2-row, 3-column table gives 4 field
+            // value children; rows are not grouped, so a 2-row, 3-column table gives 6 field
             // elements.
             XmlElement eleRoot = doc.CreateElement("dataroot");
             doc.AppendChild(eleRoot);
@@ -51,8 +51,7 @@ namespace ZenmeTix.Termina.BusinessEntities
             for (int rowIndex = 0; rowIndex < dt.Rows.Count; rowIndex++)
             {
                 DataRow dr = dt.Rows[rowIndex];
-                // Count - 1 skips the last column of each row.
-                for (int colIndex = 0; colIndex < dt.Columns.Count - 1; colIndex++)
+                for (int colIndex = 0; colIndex < dt.Columns.Count; colIndex++)
                 {
                     XmlElement eleField = doc.CreateElement("field");
                     eleTable.AppendChild(eleField);

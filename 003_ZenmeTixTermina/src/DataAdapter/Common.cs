@@ -129,11 +129,18 @@ namespace ZenmeTix.Termina.DataAdapter
 
                         message.Subject = "!! Error !!";
                         message.Body = strMsg;
-                        // Send is outside any try, so an SMTP failure throws out of the handler
-                        // before the final exit.
-                        SmtpServer.Send(message);
+                        // A report that cannot be sent is told as not sent, and the final exit
+                        // still follows.
+                        try
+                        {
+                            SmtpServer.Send(message);
 
-                        JVHelper.ShowMessageDialog(JVHelper.ResourceHandler.GetMessage("msg1038"), (int)Resources.Icons.error, (int)Buttons.OK);
+                            JVHelper.ShowMessageDialog(JVHelper.ResourceHandler.GetMessage("msg1038"), (int)Resources.Icons.error, (int)Buttons.OK);
+                        }
+                        catch
+                        {
+                            JVHelper.ShowMessageDialog(JVHelper.ResourceHandler.GetMessage("msg1039"), (int)Resources.Icons.error, (int)Buttons.OK);
+                        }
                     }
                     else
                     {

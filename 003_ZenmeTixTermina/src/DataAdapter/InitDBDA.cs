@@ -31,6 +31,7 @@ namespace ZenmeTix.Termina.DataAdapter
             }
             finally
             {
+                cmd.Dispose();
                 cn.Close();
             }
             // Any nonzero value counts as already initialised, not just 1.

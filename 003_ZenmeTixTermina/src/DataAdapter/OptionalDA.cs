@@ -34,8 +34,8 @@ namespace ZenmeTix.Termina.DataAdapter
         /// <returns>DataTable containing a Optional Event</returns>
         public DataTable LoadAll()
         {
-            // An FbException is passed to Common.HandleDatabaseError and not rethrown, so callers
-            // still reach the return below after a failed query.
+            // An FbException is passed to Common.HandleDatabaseError and not rethrown; when the
+            // handler comes back, the caller gets an empty table.
             FbConnection connection = new FbConnection(Common.ConnectionString);
             DataSet dataSet = new DataSet();
             String loadCommand;
@@ -57,6 +57,7 @@ namespace ZenmeTix.Termina.DataAdapter
             {
                 // Handle the database error
                 Common.HandleDatabaseError(fbEx, fbEx.Message, fbEx.StackTrace);
+                return new DataTable();
             }
             finally
             {
@@ -99,12 +100,12 @@ namespace ZenmeTix.Termina.DataAdapter
             {
                 // Handle the database error
                 Common.HandleDatabaseError(fbEx, fbEx.Message, fbEx.StackTrace);
+                return new DataTable();
             }
             finally
             {
                 connection.Close();
             }
-            // Same rule as LoadAll: Tables[0] exists only when Fill has completed.
             return optionalDataSet.Tables[0];
         }
 
@@ -175,13 +176,14 @@ namespace ZenmeTix.Termina.DataAdapter
             {
                 // Handle the database error
                 Common.HandleDatabaseError(fbEx, fbEx.Message, fbEx.StackTrace);
+                return false;
             }
             finally
             {
                 command.Dispose();
                 connection.Close();
             }
-            // Returns true even after a database error, and also when no row matched the key.
+            // Returns true also when no row matched the key; a database error returns false.
             return true;
         }
 
@@ -246,13 +248,13 @@ namespace ZenmeTix.Termina.DataAdapter
             {
                 // Handle the database error
                 Common.HandleDatabaseError(fbEx, fbEx.Message, fbEx.StackTrace);
+                return false;
             }
             finally
             {
                 command.Dispose();
                 connection.Close();
             }
-            // Always returns true; a failed insert is reported only through HandleDatabaseError.
             return true;
         }
 
@@ -285,6 +287,7 @@ namespace ZenmeTix.Termina.DataAdapter
             {
                 // Handle the database error
                 Common.HandleDatabaseError(fbEx, fbEx.Message, fbEx.StackTrace);
+                return false;
             }
             finally
             {

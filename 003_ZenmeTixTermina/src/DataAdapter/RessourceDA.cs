@@ -8,8 +8,8 @@ namespace ZenmeTix.Termina.DataAdapter
 	{
 		#region Constructor
 		/// <summary>
-		/// One entity instance is created per RessourceDA, and both Load methods fill and return
-		/// this same instance, so a caller sees later loads through an earlier reference.
+		/// Both Load methods start a new entity, fill it and return it, so a caller keeps what it
+		/// loaded.
 		/// </summary>
 		private BusinessEntities.RessourceBE _ressourceBE;
 		public RessourceDA()
@@ -44,6 +44,7 @@ namespace ZenmeTix.Termina.DataAdapter
                catch (FirebirdSql.Data.FirebirdClient.FbException ex)
 			{
 				Common.HandleDatabaseError(ex, ex.Message, ex.StackTrace);
+				return CreateEmptyRessourceTable();
 			}
 			finally
 			{
@@ -65,6 +66,7 @@ namespace ZenmeTix.Termina.DataAdapter
 			System.Data.DataSet ds = new System.Data.DataSet();
 
                FirebirdSql.Data.FirebirdClient.FbCommand sqlCmd = new FirebirdSql.Data.FirebirdClient.FbCommand();
+			_ressourceBE = new BusinessEntities.RessourceBE();
 
 			try
 			{
@@ -80,7 +82,7 @@ namespace ZenmeTix.Termina.DataAdapter
 				da.Fill(ds, "Ressource");
 
 				// The entity is filled only when exactly one row matches. With zero or several
-				// rows it keeps whatever a previous load, or its constructor, left in it.
+				// rows it stays empty.
 				if (ds.Tables[0].Rows.Count == 1)
 				{
 					FillRessourceObject(ds);
@@ -106,6 +108,7 @@ namespace ZenmeTix.Termina.DataAdapter
 			System.Data.DataSet ds = new System.Data.DataSet();
 
                FirebirdSql.Data.FirebirdClient.FbCommand sqlCmd = new FirebirdSql.Data.FirebirdClient.FbCommand();
+			_ressourceBE = new BusinessEntities.RessourceBE();
 
 			try
 			{
@@ -177,6 +180,7 @@ namespace ZenmeTix.Termina.DataAdapter
                catch (FirebirdSql.Data.FirebirdClient.FbException ex)
 			{
 				Common.HandleDatabaseError(ex, ex.Message, ex.StackTrace);
+				return false;
 			}
 			finally
 			{
@@ -228,6 +232,7 @@ namespace ZenmeTix.Termina.DataAdapter
                catch (FirebirdSql.Data.FirebirdClient.FbException ex)
 			{
 				Common.HandleDatabaseError(ex, ex.Message, ex.StackTrace);
+				return false;
 			}
 			finally
 			{
@@ -266,6 +271,7 @@ namespace ZenmeTix.Termina.DataAdapter
                catch (FirebirdSql.Data.FirebirdClient.FbException ex)
 			{
 				Common.HandleDatabaseError(ex, ex.Message, ex.StackTrace);
+				return false;
 			}
 			finally
 			{
@@ -285,7 +291,7 @@ namespace ZenmeTix.Termina.DataAdapter
 
 			_ressourceBE.RESID = dr["RESID"].ToString();
 
-			// A null schedule number leaves RESSCHEDID at its prior value instead of resetting it.
+			// A null schedule number leaves RESSCHEDID at 0.
 			if (dr.IsNull("RESSCHEDID") == false)
 				_ressourceBE.RESSCHEDID = Convert.ToInt32(dr["RESSCHEDID"]);
 
@@ -293,7 +299,7 @@ namespace ZenmeTix.Termina.DataAdapter
 			_ressourceBE.PICTURE = dr["PICTURE"].ToString();
 			_ressourceBE.COLOR = dr["COLOR"].ToString();
 
-			// An empty path leaves IMAGE as it was. A missing or unreadable file is ignored, so
+			// An empty path leaves IMAGE null. A missing or unreadable file is ignored, so
 			// the entity is still returned without a picture.
 			if (_ressourceBE.PICTURE.Length > 0)
 			{

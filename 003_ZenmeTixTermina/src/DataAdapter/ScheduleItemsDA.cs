@@ -49,14 +49,13 @@ namespace ZenmeTix.Termina.DataAdapter
             catch (FbException ex)
             {
                 Common.HandleDatabaseError(ex, ex.Message, ex.StackTrace);
+                return new DataTable();
             }
             finally
             {
                 conn.Close();
             }
 
-            // On a fault the handler runs and the catch swallows it, so the DataSet may hold no
-            // table and Tables[0] would then throw instead of returning an empty table.
             return ds.Tables[0];
         }
 
@@ -182,7 +181,7 @@ namespace ZenmeTix.Termina.DataAdapter
                 strUPDATE += "OPTID = @OPTID,";
                 strUPDATE += "EXCHANGEID = @EXCHANGEID";
                 // The statement matches on SCHEDITEMID; an unknown id updates no rows and still
-                // returns true.
+                // returns true, while a database error returns false.
                 strUPDATE += " WHERE SCHEDITEMID = @SCHEDITEMID";
 
                 cmd.CommandText = strUPDATE;
@@ -212,6 +211,7 @@ namespace ZenmeTix.Termina.DataAdapter
             catch (FbException ex)
             {
                 Common.HandleDatabaseError(ex, ex.Message, ex.StackTrace);
+                return false;
             }
             finally
             {
@@ -219,14 +219,12 @@ namespace ZenmeTix.Termina.DataAdapter
                 conn.Close();
             }
 
-            // Always true: failures either reach the handler or propagate as exceptions, so the
-            // result carries no outcome.
             return true;
         }
 
         /// <summary>
         /// The id is generated here and any SCHEDITEMID on the passed entity is ignored; callers
-        /// must use the returned id.
+        /// must use the returned id, which is null when the insert failed.
         /// </summary>
         public string InsertScheduleItem(ZenmeTix.Termina.BusinessEntities.ScheduleItemBE scheduleItemBE)
         {
@@ -289,6 +287,7 @@ namespace ZenmeTix.Termina.DataAdapter
             catch (FbException ex)
             {
                 Common.HandleDatabaseError(ex, ex.Message, ex.StackTrace);
+                return null;
             }
             finally
             {
@@ -296,8 +295,6 @@ namespace ZenmeTix.Termina.DataAdapter
                 conn.Close();
             }
 
-            // The new id is returned even if the insert failed and the handler returned, so it may
-            // name no stored row.
             return strNewOID;
         }
 
@@ -305,7 +302,7 @@ namespace ZenmeTix.Termina.DataAdapter
 
         /// <summary>
         /// Deletes a single item by id; an id that matches nothing is not an error and still
-        /// returns true.
+        /// returns true, while a database error returns false.
         /// </summary>
         public bool DeleteScheduleItem(string strID)
         {
@@ -334,6 +331,7 @@ namespace ZenmeTix.Termina.DataAdapter
             catch (FbException ex)
             {
                 Common.HandleDatabaseError(ex, ex.Message, ex.StackTrace);
+                return false;
             }
             finally
             {
@@ -370,6 +368,7 @@ namespace ZenmeTix.Termina.DataAdapter
             catch (FbException ex)
             {
                 Common.HandleDatabaseError(ex, ex.Message, ex.StackTrace);
+                return false;
             }
             finally
             {

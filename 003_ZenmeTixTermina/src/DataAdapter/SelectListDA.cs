@@ -17,7 +17,7 @@ namespace ZenmeTix.Termina.DataAdapter
 
         /// <summary>
         /// The field is always null at this point, so the check always passes and every instance
-        /// starts with one empty SelectListBE.
+        /// starts with one empty SelectListBE; LoadSingleSelectListByID replaces it on every call.
         /// </summary>
         public SelectListDA()
         {
@@ -53,14 +53,13 @@ namespace ZenmeTix.Termina.DataAdapter
             catch (FbException ex)
             {
                 Common.HandleDatabaseError(ex, ex.Message, ex.StackTrace);
+                return new DataTable();
             }
 
             finally
             {
                 cn.Close();
             }
-            // If Fill failed and the error was handled, the DataSet has no tables, and Tables[0]
-            // throws instead of returning an empty table.
             return ds.Tables[0];
         }
 
@@ -96,15 +95,16 @@ namespace ZenmeTix.Termina.DataAdapter
             catch (FbException ex)
             {
                 Common.HandleDatabaseError(ex, ex.Message, ex.StackTrace);
+                return new DataTable();
             }
 
             finally
             {
                 cn.Close();
             }
-            // When the query fails, Tables[0] throws here because the DataSet is still empty. When
-            // no row has this area id, an empty table is returned. Appointments keep an entry as
-            // its position in its list, so the rows come in the order the entries were made.
+            // When no row has this area id, an empty table is returned. Appointments keep an
+            // entry as its position in its list, so the rows come in the order the entries were
+            // made.
             ds.Tables[0].DefaultView.Sort = "SELID";
             return ds.Tables[0].DefaultView.ToTable();
         }
@@ -119,6 +119,7 @@ namespace ZenmeTix.Termina.DataAdapter
         {
 
             FbConnection cn = new FbConnection(Common.ConnectionString);
+            _selectListBE = new SelectListBE();
 
             try
             {
@@ -135,10 +136,8 @@ namespace ZenmeTix.Termina.DataAdapter
                 DataSet ds = new DataSet();
                 da.Fill(ds, "SelectList");
                
-                // Fill adds the table even when the query returns no rows, so this check does not
-                // ensure a row. FillSelectListObject then reads Rows[0] and throws on an id that
-                // does not exist.
-                if (ds.Tables.Count == 1)
+                // An id that does not exist gives no row and leaves the entry empty.
+                if (ds.Tables[0].Rows.Count == 1)
                 {
                     FillSelectListObject(ds);
                 }
@@ -155,9 +154,8 @@ namespace ZenmeTix.Termina.DataAdapter
             {
                 cn.Close();
             }
-            // The same _selectListBE instance is returned on every call and filled in place. A
-            // caller that keeps it sees it change on the next load, and after a failed load it
-            // still holds the earlier entry's values.
+            // Every call returns a new entry, so a caller that keeps one does not see it change on
+            // the next load, and a failed load returns an empty entry.
             return _selectListBE;
         }
 
@@ -355,6 +353,7 @@ namespace ZenmeTix.Termina.DataAdapter
             {
 
                 Common.HandleDatabaseError(ex, ex.Message, ex.StackTrace);
+                return false;
             }
 
 
@@ -363,8 +362,8 @@ namespace ZenmeTix.Termina.DataAdapter
                 cmd.Dispose();
                 cn.Close();
             }
-        // True is returned even after a handled database error. The transaction is then left
-        // uncommitted and ends when the connection closes.
+        // A handled database error returns false. The transaction is then left uncommitted and
+        // ends when the connection closes.
         return true;
     } 
 
@@ -422,6 +421,7 @@ namespace ZenmeTix.Termina.DataAdapter
             {
 
                 Common.HandleDatabaseError(ex, ex.Message, ex.StackTrace);
+                return false;
             }
 
 
@@ -430,13 +430,12 @@ namespace ZenmeTix.Termina.DataAdapter
                 cmd.Dispose();
                 cn.Close();
             }
-        // True is returned whether or not the insert succeeded.
         return true;
     } 
 
         /// <summary>
         /// Deletes the entry with this SELID. An id that does not exist deletes nothing and still
-        /// returns true, as does a handled error.
+        /// returns true; a handled error returns false.
         /// </summary>
         public bool DeleteSelectList(int intID) 
         {
@@ -464,6 +463,7 @@ namespace ZenmeTix.Termina.DataAdapter
             catch (FbException ex)
             {
                 Common.HandleDatabaseError(ex, ex.Message, ex.StackTrace);
+                return false;
             }
 
 

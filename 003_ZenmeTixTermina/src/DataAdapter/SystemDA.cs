@@ -183,8 +183,8 @@ namespace ZenmeTix.Termina.DataAdapter
 
 
         /// <summary>
-        /// Always returns true, even after an FbException has been passed to HandleDatabaseError.
-        /// The return value therefore does not show whether the version was stored.
+        /// Returns false when an FbException has been passed to HandleDatabaseError and the
+        /// handler came back, so the return value shows whether the version was stored.
         /// </summary>
         public bool UpdateDBVersion(int version)
         {
@@ -210,6 +210,7 @@ namespace ZenmeTix.Termina.DataAdapter
             catch (FbException ex)
             {
                 ZenmeTix.Termina.DataAdapter.Common.HandleDatabaseError(ex, ex.Message, ex.StackTrace);
+                return false;
             }
             finally
             {
@@ -272,7 +273,7 @@ namespace ZenmeTix.Termina.DataAdapter
 
         /// <summary>
         /// Replaces the whole settings document with the serialized form of systemSettingsBE.
-        /// Always returns true, even when the update failed and HandleDatabaseError ran.
+        /// Returns false when the update failed and HandleDatabaseError came back.
         /// </summary>
         public bool UpdateGlobalSettings(SystemSettingsBE systemSettingsBE)
         {
@@ -298,6 +299,7 @@ namespace ZenmeTix.Termina.DataAdapter
             catch (FbException ex)
             {
                 ZenmeTix.Termina.DataAdapter.Common.HandleDatabaseError(ex, ex.Message, ex.StackTrace);
+                return false;
             }
             finally
             {
