@@ -1,5 +1,9 @@
 using System;
+using System.Drawing;
 using System.Linq;
+using System.Reflection;
+using DevExpress.XtraGrid.Views.Base;
+using DevExpress.XtraGrid.Views.Grid;
 using Xunit;
 using ZenmeTix.Termina.BusinessLogic;
 using ZenmeTix.Termina.Common;
@@ -32,6 +36,23 @@ namespace ZenmeTix.Termina.Tests
             Assert.Contains("|Christmas (Blue)|Valentine|", captions);
             Assert.Contains("|Visual Studio 2010|", captions);
             Assert.DoesNotContain("Xmas", captions);
+        }
+    }
+
+    public class SettingsTests : TestDb
+    {
+        [Fact]
+        public void ALabelWithoutColourIsDrawn()
+        {
+            TestDb.Execute("INSERT INTO SELECTLISTS (AREAID, TEXT) VALUES ('ScheduleType', 'No colour')");
+            Settings settings = new Settings(new DataAdapter.SystemDA().LoadGlobalSettings(), "ScheduleType", null, 0);
+            BindingFlags field = BindingFlags.NonPublic | BindingFlags.Instance;
+            GridView grid = (GridView)typeof(Settings).GetField("grdSelectList", field).GetValue(settings);
+            int last = new DataAdapter.SelectListDA().LoadSelectListByID("ScheduleType").Rows.Count - 1;
+            RowCellCustomDrawEventArgs args = new RowCellCustomDrawEventArgs(last, grid.Columns["VALUE1"], "");
+
+            typeof(Settings).GetMethod("grdSelectList_CustomDrawCell_1", field).Invoke(settings, new object[] { grid, args });
+            Assert.Equal(Color.FromArgb(0), args.Appearance.BackColor);
         }
     }
 

@@ -62,6 +62,37 @@ namespace ZenmeTix.Termina.Tests
         }
 
         [Fact]
+        public void PastedCopyKeepsItsLength()
+        {
+            Appointment a = _storage.CreateAppointment(AppointmentType.Normal);
+            a.Subject = "Night shift";
+            a.Start = new DateTime(2026, 12, 14, 22, 0, 0);
+            a.End = new DateTime(2026, 12, 15, 6, 0, 0);
+            a.ResourceId = 1;
+            _storage.Appointments.Items.Add(a);
+            Set("m_CopyAppointment", _storage.Appointments.Items.Single());
+            Set("m_CopyStartTime", new DateTime(2026, 12, 20));
+            Set("m_CopyRessource", 1);
+
+            _scheduler.PasteAppointment(null, null);
+            Assert.Equal(1, Count("STARTDATE = '2026-12-20 22:00' AND ENDDATE = '2026-12-21 06:00'"));
+        }
+
+        [Fact]
+        public void DayPopupAppliesItsRowHeight()
+        {
+            _scheduler.btnZeilenhoeheTag.EditValue = 40;
+            _scheduler.GetType().GetMethod("pmTag_CloseUp", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(_scheduler, new object[] { null, null });
+            Assert.Equal(40, _scheduler.scScheduler.Views.DayView.RowHeight);
+            Assert.Equal(40, _settings.SetSchedule.ActiveScheduleDay.RowHeight);
+        }
+
+        private void Set(string field, object value)
+        {
+            typeof(Scheduler).GetField(field, BindingFlags.NonPublic | BindingFlags.Instance).SetValue(_scheduler, value);
+        }
+
+        [Fact]
         public void DeletingTheLastListRowKeepsTheShorterList()
         {
             for (int i = 0; i < 3; i++)

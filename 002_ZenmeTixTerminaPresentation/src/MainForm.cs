@@ -209,10 +209,12 @@ namespace ZenmeTix.Termina.Presentation
 
         private void MainForm_FormClosing(object sender, System.Windows.Forms.FormClosingEventArgs e)
         {
-            m_SystemSettingsBE.SetGenerell.LocationX = this.Location.X;
-            m_SystemSettingsBE.SetGenerell.LocationY = this.Location.Y;
-            m_SystemSettingsBE.SetGenerell.SizeHeight = this.Size.Height;
-            m_SystemSettingsBE.SetGenerell.SizeWidth = this.Size.Width;
+            // A minimized window keeps the place and size it had before, not its minimized ones.
+            System.Drawing.Rectangle bounds = this.WindowState == System.Windows.Forms.FormWindowState.Minimized ? this.RestoreBounds : this.Bounds;
+            m_SystemSettingsBE.SetGenerell.LocationX = bounds.X;
+            m_SystemSettingsBE.SetGenerell.LocationY = bounds.Y;
+            m_SystemSettingsBE.SetGenerell.SizeHeight = bounds.Height;
+            m_SystemSettingsBE.SetGenerell.SizeWidth = bounds.Width;
             
             if (this.WindowState == System.Windows.Forms.FormWindowState.Normal)
             {
@@ -290,9 +292,13 @@ namespace ZenmeTix.Termina.Presentation
                 
                 this.splashScreenManagerWait.CloseWaitForm();
             }
-            catch
+            catch (Exception ex)
             {
-                // ignore
+                // The pages come back and the wait form closes, and the error is shown.
+                rpMainEinstellungen.Visible = true;
+                rpMainHilfe.Visible = true;
+                this.splashScreenManagerWait.CloseWaitForm();
+                JVHelper.ShowMessageDialog(ex.Message, 2, 1);
             }
         }
         #endregion
@@ -400,6 +406,7 @@ namespace ZenmeTix.Termina.Presentation
         {
             fFreePrompt = new FreePrompt();
             fFreePrompt.ShowDialog();
+            fFreePrompt.Dispose();
         }
 
         #region Events für ausgewählte Custumers
@@ -419,12 +426,14 @@ namespace ZenmeTix.Termina.Presentation
         {
             fFreePrompt = new FreePrompt();
             fFreePrompt.ShowDialog();
+            fFreePrompt.Dispose();
         }
 
         private void btnChangePassword_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             fFreePrompt = new FreePrompt();
             fFreePrompt.ShowDialog();
+            fFreePrompt.Dispose();
         }
 
         /// <summary>

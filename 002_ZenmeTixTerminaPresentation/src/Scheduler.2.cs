@@ -36,10 +36,11 @@ namespace ZenmeTix.Termina.Presentation
         private void btnSkalaWoche_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             // The scale follows the toggle button. Its label button is usable only while the scale
-            // is enabled, and re-enabling the scale shows that label button as pressed.
+            // is enabled, and re-enabling the scale shows that label button pressed while the
+            // labels show.
             scScheduler.Views.TimelineView.Scales[3].Enabled = btnSkalaWoche.Down;
             btnSkalaBeschrWoche.Enabled = scScheduler.Views.TimelineView.Scales[3].Enabled;
-            if (btnSkalaBeschrWoche.Enabled) btnSkalaBeschrWoche.Down = true;
+            if (btnSkalaBeschrWoche.Enabled) btnSkalaBeschrWoche.Down = scScheduler.Views.TimelineView.Scales[3].Visible;
 
         }
 
@@ -52,14 +53,14 @@ namespace ZenmeTix.Termina.Presentation
         {
             scScheduler.Views.TimelineView.Scales[4].Enabled = btnSkalaTag.Down;
             btnSkalaBeschrTag.Enabled = scScheduler.Views.TimelineView.Scales[4].Enabled;
-            if (btnSkalaBeschrTag.Enabled) btnSkalaBeschrTag.Down = true;
+            if (btnSkalaBeschrTag.Enabled) btnSkalaBeschrTag.Down = scScheduler.Views.TimelineView.Scales[4].Visible;
         }
 
         private void btnSkalaStunde_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             scScheduler.Views.TimelineView.Scales[5].Enabled = btnSkalaStunde.Down;
             btnSkalaBeschrStunde.Enabled = scScheduler.Views.TimelineView.Scales[5].Enabled;
-            if (btnSkalaBeschrStunde.Enabled) btnSkalaBeschrStunde.Down = true;
+            if (btnSkalaBeschrStunde.Enabled) btnSkalaBeschrStunde.Down = scScheduler.Views.TimelineView.Scales[5].Visible;
         }
 
         private void btnSkalaBeschrTag_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
@@ -76,7 +77,7 @@ namespace ZenmeTix.Termina.Presentation
         {
             scScheduler.Views.TimelineView.Scales[6].Enabled = btnSkalaViertelstunde.Down;
             btnSkalaBeschrViertelstunde.Enabled = scScheduler.Views.TimelineView.Scales[6].Enabled;
-            if (btnSkalaBeschrViertelstunde.Enabled) btnSkalaBeschrViertelstunde.Down = true;
+            if (btnSkalaBeschrViertelstunde.Enabled) btnSkalaBeschrViertelstunde.Down = scScheduler.Views.TimelineView.Scales[6].Visible;
         }
 
         private void btnSkalaBeschrViertelstunde_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
@@ -170,6 +171,8 @@ namespace ZenmeTix.Termina.Presentation
 
             // Like the other popups, the day options are applied and then the view button's
             // handler switches to the day view and saves the user settings.
+            if (btnZeilenhoeheTag.EditValue != null)
+                scScheduler.Views.DayView.RowHeight = Convert.ToInt32(btnZeilenhoeheTag.EditValue);
             scScheduler.Views.DayView.ShowWorkTimeOnly = btnNurArbeitszeitTag.Checked;
             scScheduler.Views.DayView.DateTimeScrollbarVisible = btnDatumZeitRollbalkenTag.Checked;
             scScheduler.Views.DayView.TimeRulers[0].Visible = btnZeitleisteTag.Checked;
@@ -298,6 +301,7 @@ namespace ZenmeTix.Termina.Presentation
         {
             fFreePrompt = new FreePrompt();
             fFreePrompt.ShowDialog();
+            fFreePrompt.Dispose();
             
         }
 
@@ -305,12 +309,14 @@ namespace ZenmeTix.Termina.Presentation
         {
             fFreePrompt = new FreePrompt();
             fFreePrompt.ShowDialog();
+            fFreePrompt.Dispose();
         }
 
         private void btnPrintSettings_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             fFreePrompt = new FreePrompt();
             fFreePrompt.ShowDialog();
+            fFreePrompt.Dispose();
         }
 
         /// <summary>

@@ -138,9 +138,11 @@ namespace ZenmeTix.Termina.Presentation
             if (timeScaleHeader.Scale == scScheduler.TimelineView.Scales[0])
             {
                 timeScaleHeader.Caption = "";
-                // The week number is DayOfYear / 7 + 1. For example, 1 January (day 1) gives 1, 7
-                // January (day 7) gives 2, and 14 January gives 3.
-                headerCaption = string.Format("{0}, {1}: {2}", headerCaption, JVHelper.ResourceHandler.GetString("CW"), timeScaleHeader.Interval.Start.DayOfYear / 7 + 1);
+                // The calendar week is that of ISO 8601: weeks start on Monday and belong to the
+                // year of their Thursday. For example, Friday 1 January 2027 is in week 53 of 2026,
+                // and Monday 4 January 2027 starts week 1.
+                DateTime weekThursday = timeScaleHeader.Interval.Start.Date.AddDays(3 - ((int)timeScaleHeader.Interval.Start.DayOfWeek + 6) % 7);
+                headerCaption = string.Format("{0}, {1}: {2}", headerCaption, JVHelper.ResourceHandler.GetString("CW"), (weekThursday.DayOfYear - 1) / 7 + 1);
                 timeScaleHeader.Caption = headerCaption;
                 // Leaving Handled false lets the default drawing paint the changed caption.
                 e.Handled = false;
@@ -403,18 +405,21 @@ namespace ZenmeTix.Termina.Presentation
              // the fFreePrompt field.
              fFreePrompt = new FreePrompt();
              fFreePrompt.ShowDialog();
+             fFreePrompt.Dispose();
         }
 
         private void btnImpiCal_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             fFreePrompt = new FreePrompt();
             fFreePrompt.ShowDialog();            
+            fFreePrompt.Dispose();
         }
 
         private void btnExportExcel_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             fFreePrompt = new FreePrompt();
             fFreePrompt.ShowDialog();
+            fFreePrompt.Dispose();
         }
         #endregion
 

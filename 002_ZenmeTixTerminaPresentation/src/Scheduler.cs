@@ -450,12 +450,13 @@ namespace ZenmeTix.Termina.Presentation
             // flag is set instead of saving the appointment a second time as an update.
             m_CopyOn = true;
             // Only the date is taken from m_CopyStartTime; hour, minute and second stay those of
-            // the copied appointment. For example, a copy running 09:30–11:00 pasted onto the 14th
-            // becomes 14th 09:30–11:00.
+            // the copied appointment, and the end keeps its distance from the start. For example,
+            // a copy running 09:30–11:00 pasted onto the 14th becomes 14th 09:30–11:00, and an
+            // all-day copy stays a whole day.
+            TimeSpan copyDuration = m_CopyAppointment.End - m_CopyAppointment.Start;
             m_CopyAppointment.Start = new DateTime(m_CopyStartTime.Year, m_CopyStartTime.Month, m_CopyStartTime.Day,
                                                     m_CopyAppointment.Start.Hour, m_CopyAppointment.Start.Minute, m_CopyAppointment.Start.Second);
-            m_CopyAppointment.End = new DateTime(m_CopyStartTime.Year, m_CopyStartTime.Month, m_CopyStartTime.Day,
-                                                    m_CopyAppointment.End.Hour, m_CopyAppointment.End.Minute, m_CopyAppointment.End.Second);
+            m_CopyAppointment.End = m_CopyAppointment.Start + copyDuration;
             m_CopyAppointment.ResourceId = m_CopyRessource;
             // Status 1 makes SaveScheduleItem insert a new row even if the copied appointment
             // still carries a SCHEDITEMID.
@@ -583,10 +584,10 @@ namespace ZenmeTix.Termina.Presentation
 
         public void btnChronologisch_ItemClick(object sender, ItemClickEventArgs e)
         {
-            // A new FreePrompt is created on every click and kept in the public field after the
-            // dialog closes.
+            // A new FreePrompt is created on every click and disposed when the dialog closes.
             fFreePrompt = new FreePrompt();
             fFreePrompt.ShowDialog();            
+            fFreePrompt.Dispose();
         }
         #endregion
 
@@ -597,9 +598,9 @@ namespace ZenmeTix.Termina.Presentation
             // handlers depend on the order of the timeline scale collection.
             scScheduler.Views.TimelineView.Scales[0].Enabled = btnSkalaJahr.Down;
             // The caption button follows its scale: disabling the scale disables the caption
-            // button, and enabling it enables the caption button and presses it.
+            // button, and enabling it enables the caption button, pressed while the captions show.
             btnSkalaBeschrJahr.Enabled = scScheduler.Views.TimelineView.Scales[0].Enabled;
-            if (btnSkalaBeschrJahr.Enabled) btnSkalaBeschrJahr.Down = true;
+            if (btnSkalaBeschrJahr.Enabled) btnSkalaBeschrJahr.Down = scScheduler.Views.TimelineView.Scales[0].Visible;
         }
 
         private void btnSkalaBeschrJahr_ItemClick(object sender, ItemClickEventArgs e)
@@ -613,7 +614,7 @@ namespace ZenmeTix.Termina.Presentation
         {
             scScheduler.Views.TimelineView.Scales[1].Enabled = btnSkalaQuartal.Down;
             btnSkalaBeschrQuartal.Enabled = scScheduler.Views.TimelineView.Scales[1].Enabled;
-            if (btnSkalaBeschrQuartal.Enabled) btnSkalaBeschrQuartal.Down = true;
+            if (btnSkalaBeschrQuartal.Enabled) btnSkalaBeschrQuartal.Down = scScheduler.Views.TimelineView.Scales[1].Visible;
         }
 
         private void btnSkalaBeschrQuartal_ItemClick(object sender, ItemClickEventArgs e)
@@ -625,7 +626,7 @@ namespace ZenmeTix.Termina.Presentation
         {
             scScheduler.Views.TimelineView.Scales[2].Enabled = btnSkalaMonat.Down;
             btnSkalaBeschrMonat.Enabled = scScheduler.Views.TimelineView.Scales[2].Enabled;
-            if (btnSkalaBeschrMonat.Enabled) btnSkalaBeschrMonat.Down = true;
+            if (btnSkalaBeschrMonat.Enabled) btnSkalaBeschrMonat.Down = scScheduler.Views.TimelineView.Scales[2].Visible;
         }
         #endregion
 

@@ -301,10 +301,11 @@ namespace ZenmeTix.Termina.Presentation
             ( string.Compare(m_SelectListTyp, AuswahllistenId.ScheduleState.ToString(), false) == 0 ||
               string.Compare(m_SelectListTyp, AuswahllistenId.ScheduleType.ToString(), false) == 0))
             {
-                int colorIndex = Convert.ToInt32(grdSelectList.GetRowCellValue(e.RowHandle, "VALUE1"));
                 // VALUE1 holds a packed ARGB integer stored as decimal text, so -65536
-                // (0xFFFF0000) paints opaque red. The display text is cleared so only the colour
-                // shows.
+                // (0xFFFF0000) paints opaque red; an empty or missing value gives 0, as in the edit
+                // dialog. The display text is cleared so only the colour shows.
+                int colorIndex;
+                int.TryParse(Convert.ToString(grdSelectList.GetRowCellValue(e.RowHandle, "VALUE1")), out colorIndex);
                 e.Appearance.BackColor = Color.FromArgb(colorIndex);
                 e.DisplayText = "";                
             }
